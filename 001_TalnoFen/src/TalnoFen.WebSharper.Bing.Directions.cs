@@ -2,11 +2,6 @@ using TalnoFen;
 using TalnoFen.WebSharper;
 using TalnoFen.WebSharper.Core;
 using TalnoFen.WebSharper.Core.Attributes;
-using TalnoFen.WebSharper.Core.ContentModel;
-using TalnoFen.WebSharper.Core.JavaScript;
-using TalnoFen.WebSharper.Core.Reflection;
-using TalnoFen.WebSharper.Core.Resources;
-using TalnoFen.WebSharper.Dom;
 namespace TalnoFen
 {
     namespace WebSharper

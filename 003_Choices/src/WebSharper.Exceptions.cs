@@ -232,6 +232,9 @@ namespace Choices
         /// </summary>
         internal static int CompareChoice6<T1, T2, T3, T4, T5, T6>(TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6> @this, TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6> obj, Microsoft.FSharp.Core.Unit unitVar)
         {
+            // Different cases order by tag alone, before any cast.
+            if (@this._tag != obj._tag)
+                return @this._tag - obj._tag;
             switch (@this.Tag)
             {
                 case 0:
@@ -592,6 +595,9 @@ namespace Choices
         /// </summary>
         internal static int CompareChoice7<T1, T2, T3, T4, T5, T6, T7>(TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6, T7> @this, TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6, T7> obj, Microsoft.FSharp.Core.Unit unitVar)
         {
+            // Different cases order by tag alone, before any cast.
+            if (@this._tag != obj._tag)
+                return @this._tag - obj._tag;
             switch (@this.Tag)
             {
                 case 0:
@@ -669,6 +675,9 @@ namespace Choices
         /// </summary>
         internal static int CompareChoice7WithComparer<T1, T2, T3, T4, T5, T6, T7>(System.Collections.IComparer comp, TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6, T7> @this, TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6, T7> objCast, Microsoft.FSharp.Core.Unit unitVar)
         {
+            // Different cases order by tag alone, before any cast.
+            if (@this._tag != objCast._tag)
+                return @this._tag - objCast._tag;
             switch (@this.Tag)
             {
                 case 0:
@@ -820,6 +829,9 @@ namespace Choices
         /// </summary>
         internal static bool EqualsChoice7WithComparer<T1, T2, T3, T4, T5, T6, T7>(TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6, T7> @this, TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6, T7> that, System.Collections.IEqualityComparer comp, Microsoft.FSharp.Core.Unit unitVar)
         {
+            // Different cases are never equal, and are never cast.
+            if (@this._tag != that._tag)
+                return false;
             switch (@this.Tag)
             {
                 case 0:
@@ -892,6 +904,9 @@ namespace Choices
         /// </summary>
         internal static bool EqualsChoice7<T1, T2, T3, T4, T5, T6, T7>(TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6, T7> @this, TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6, T7> obj, Microsoft.FSharp.Core.Unit unitVar)
         {
+            // Different cases are never equal, and are never cast.
+            if (@this._tag != obj._tag)
+                return false;
             switch (@this.Tag)
             {
                 case 0:
