@@ -1742,4 +1742,12 @@ public	static class ApplicationForms {
 		public static	global::TalnoFen.WebSharper.Html.IPagelet ApplicationForm {
 			get { return global::AjaxPage.FormRegistry.FormPagelet; }
 		}
+
+    /// <summary>
+    /// The insurance application form as a part of a server page.
+    /// </summary>
+    public class InsAppControl : Control
+    {
+        public override IPagelet Body { get { return ApplicationForm; } }
+    }
 }

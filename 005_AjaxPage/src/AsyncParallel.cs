@@ -832,6 +832,22 @@ public static partial class AsyncParallel
     	JQuery res = JQuery.Of("#txt").Val(text);
     }
     /// <summary>
+    /// Simulate a call to the model layer (or data store) for the user's profile.
+    /// </summary>
+    [TalnoFen.WebSharper.Core.Attributes.Remote]
+    public static FSharpAsync<AsyncParallel.Profile> getProfile(string userid)
+    {
+    	return Microsoft.FSharp.Core.ExtraTopLevelOperators.DefaultAsyncBuilder.Delay<AsyncParallel.Profile>(new ProfileAsyncThunk(userid, Microsoft.FSharp.Core.ExtraTopLevelOperators.DefaultAsyncBuilder));
+    }
+    /// <summary>
+    /// Show a message to the user in the results text area.
+    /// </summary>
+    [Microsoft.FSharp.Core.ReflectedDefinition]
+    public static void notify(string message)
+    {
+    	JQuery res = JQuery.Of("#txt").Val(message);
+    }
+    /// <summary>
     /// Run two Async computations in parallel (Events, Messages)
     /// and wait for both results.
     /// </summary>
@@ -851,6 +867,19 @@ public static partial class AsyncParallel
     	// does with Async.Start.
     	return Microsoft.FSharp.Core.ExtraTopLevelOperators.DefaultAsyncBuilder.Delay<Unit>(new GetDataWithErrorHandling(userid, Microsoft.FSharp.Core.ExtraTopLevelOperators.DefaultAsyncBuilder));
     }
+    /// <summary>
+    /// The AJAX demo as a part of a server page.
+    /// </summary>
+    public class AJAXAppControl : TalnoFen.WebSharper.Web.Control
+    {
+        public override IPagelet Body
+        {
+        	get
+        	{
+        		return AsyncParallel.AJAXForm;
+        	}
+        }
+    }
     [Microsoft.FSharp.Core.ReflectedDefinition]
     public static Element AJAXForm
     {
@@ -866,6 +895,16 @@ public static partial class AsyncParallel
         internal ProfileAsyncThunk(Microsoft.FSharp.Control.FSharpAsyncBuilder a)
         {
         	this.Builder = a;
+        }
+        public string userid;
+        internal ProfileAsyncThunk(string userid, Microsoft.FSharp.Control.FSharpAsyncBuilder a) : this(a)
+        {
+        	this.userid = userid;
+        }
+        public override FSharpAsync<AsyncParallel.Profile> Invoke(Microsoft.FSharp.Core.Unit unitVar)
+        {
+        	// The profile is the user's own; the last login is the time of the call.
+        	return this.Builder.Return<AsyncParallel.Profile>(new AsyncParallel.Profile(this.userid, DateTime.Now));
         }
     }
     [Serializable]

@@ -8,8 +8,8 @@ using TalnoFen.Html;
 using TalnoFen.WebSharper.Sitelets;
 using Microsoft.FSharp.Core;
 using Microsoft.FSharp.Collections;
-using AsyncParallel;
-using ApplicationForms;
+using static AsyncParallel;
+using static ApplicationForms;
 using AjaxPage;
 
 namespace Website
@@ -155,6 +155,16 @@ namespace Website
         }
 
         /// <summary>
+        /// A link to each page, with the paths that the context gives for their actions.
+        /// </summary>
+        public static TalnoFen.Html.Html.Element<T> Links<T>(TalnoFen.WebSharper.Sitelets.Context<Action> ctx)
+        {
+            TalnoFen.Html.Html.Element<T> insurance = Tags.A<T>(FSharpList<INode<T>>.Cons(Attr.HRef<T>(ctx.Link(Action.Insurance)), FSharpList<INode<T>>.Cons(Tags.Text<T>("Insurance Application Form"), FSharpList<INode<T>>.Empty)));
+            TalnoFen.Html.Html.Element<T> ajax = Tags.A<T>(FSharpList<INode<T>>.Cons(Attr.HRef<T>(ctx.Link(Action.AJAX)), FSharpList<INode<T>>.Cons(Tags.Text<T>("AJAX"), FSharpList<INode<T>>.Empty)));
+            return Tags.Div<TalnoFen.Html.Html.Element<T>, T>(FSharpList<TalnoFen.Html.Html.Element<T>>.Cons(insurance, FSharpList<TalnoFen.Html.Html.Element<T>>.Cons(ajax, FSharpList<TalnoFen.Html.Html.Element<T>>.Empty)));
+        }
+
+        /// <summary>
         /// Builds the insurance page body for a request. The context is needed so the navigation
         /// links can resolve the site's URLs.
         /// </summary>
@@ -197,5 +207,13 @@ namespace Website
                 return FSharpList<TalnoFen.Html.Html.Element<TalnoFen.WebSharper.Web.Control>>.Cons(app, links);
             }
         }
+    }
+
+    /// <summary>
+    /// Hands Site.Main to the host; Web.config registers it.
+    /// </summary>
+    public class SiteModule : SiteletModule<Action>
+    {
+        protected override Sitelet<Action> Site { get { return Website.Site.Main; } }
     }
 }

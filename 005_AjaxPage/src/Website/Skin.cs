@@ -12,6 +12,12 @@ namespace Website
     [CompilationMapping(SourceConstructFlags.Module)]
     public static partial class Skin
     {
+        /// <summary>
+        /// Main.html is read once, at the first page.
+        /// </summary>
+        [CompilationMapping(SourceConstructFlags.Value)]
+        public static Content.Template.LoadFrequency TemplateLoadFrequency { get { return Content.Template.LoadFrequency.Once; } }
+
         [CompilationMapping(SourceConstructFlags.Value)]
         public static Content.Template<Page> MainTemplate { get { return SiteResources.PageTemplate; } }
 
@@ -144,6 +150,14 @@ namespace Website
             {
                 this.title = title;
                 this.body = body;
+            }
+
+            /// <summary>
+            /// The page for one request: the fixed title and the body built from its context.
+            /// </summary>
+            public override Page Invoke(TalnoFen.WebSharper.Sitelets.Context<Action> ctx)
+            {
+                return new Page(this.title, this.body.Invoke(ctx));
             }
         }
     }
