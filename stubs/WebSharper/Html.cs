@@ -173,16 +173,16 @@ namespace TalnoFen.WebSharper.Html
 
     internal sealed class TextNode : IPagelet
     {
-        readonly string text;
+        internal readonly string Text;
 
         internal TextNode(string text)
         {
-            this.text = text;
+            Text = text;
         }
 
         public void Render(StringBuilder html)
         {
-            html.Append(WebUtility.HtmlEncode(text));
+            html.Append(WebUtility.HtmlEncode(Text));
         }
     }
 
