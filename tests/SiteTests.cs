@@ -26,7 +26,7 @@ public class SiteTests
         Assert.Contains("<title>AJAX</title>", ajax);
         Assert.Contains("Start AJAX", ajax);
         foreach (var page in new[] { insurance, ajax })
-            Assert.Contains("<div><a href=\"/\">Insurance Application Form</a><a href=\"/AJAX\">AJAX</a></div>", page);
+            Assert.Contains("<div><a href=\"/\">Insurance Application Form</a> | <a href=\"/AJAX\">AJAX</a></div>", page);
         host.Process("nothing", "", out status);
         Assert.Equal(404, status);
     }

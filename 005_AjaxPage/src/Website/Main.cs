@@ -161,7 +161,7 @@ namespace Website
         {
             TalnoFen.Html.Html.Element<T> insurance = Tags.A<T>(FSharpList<INode<T>>.Cons(Attr.HRef<T>(ctx.Link(Action.Insurance)), FSharpList<INode<T>>.Cons(Tags.Text<T>("Insurance Application Form"), FSharpList<INode<T>>.Empty)));
             TalnoFen.Html.Html.Element<T> ajax = Tags.A<T>(FSharpList<INode<T>>.Cons(Attr.HRef<T>(ctx.Link(Action.AJAX)), FSharpList<INode<T>>.Cons(Tags.Text<T>("AJAX"), FSharpList<INode<T>>.Empty)));
-            return Tags.Div<TalnoFen.Html.Html.Element<T>, T>(FSharpList<TalnoFen.Html.Html.Element<T>>.Cons(insurance, FSharpList<TalnoFen.Html.Html.Element<T>>.Cons(ajax, FSharpList<TalnoFen.Html.Html.Element<T>>.Empty)));
+            return Tags.Div<INode<T>, T>(FSharpList<INode<T>>.Cons(insurance, FSharpList<INode<T>>.Cons(Tags.Text<T>(" | "), FSharpList<INode<T>>.Cons(ajax, FSharpList<INode<T>>.Empty))));
         }
 
         /// <summary>
