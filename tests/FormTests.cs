@@ -1,3 +1,4 @@
+using System.Collections;
 using System.Reflection;
 using Microsoft.FSharp.Core;
 using TalnoFen.WebSharper.Formlet.Data;
@@ -76,5 +77,27 @@ public class FormTests
         Page.Click(form, "Submit");
         // The home has an address form of its own, left empty here.
         Assert.Equal(Policy.NewHome(new HomePolicy(new Address("", "", "", ""), 250000)), submitted[0]);
+    }
+
+    [Fact]
+    public void RecordsAndUnionsCompareByTheirFields()
+    {
+        var address = new Address("Main", "Detroit", "MI", "1");
+        Assert.True(address.CompareTo(new Address("main", "Detroit", "MI", "1")) < 0);
+        Assert.Equal(1, address.CompareTo((Address)null));
+        var ann = new Applicant("Ann", address, "555", 30);
+        Assert.Equal(ann, new Applicant("Ann", new Address("Main", "Detroit", "MI", "1"), "555", 30));
+        Assert.Equal(ann.GetHashCode(), new Applicant("Ann", new Address("Main", "Detroit", "MI", "1"), "555", 30).GetHashCode());
+        Assert.True(ann.CompareTo(new Applicant("Ann", address, "555", 31)) < 0);
+        var unvalued = new HomePolicy(address, double.NaN);
+        Assert.True(unvalued.Equals(new HomePolicy(address, double.NaN)));
+        Assert.False(((IStructuralEquatable)unvalued).Equals(new HomePolicy(address, double.NaN), LanguagePrimitives.GenericEqualityComparer));
+        var home = Policy.NewHome(new HomePolicy(address, 1));
+        Assert.Equal(home, Policy.NewHome(new HomePolicy(address, 1)));
+        Assert.Equal(home.GetHashCode(), Policy.NewHome(new HomePolicy(address, 1)).GetHashCode());
+        Assert.NotEqual(home, Policy.NewAuto(new AutoPolicy("car", 2000, 1)));
+        var doctor = new Doctor("Dr. Who", new TalnoFen.WebSharper.EcmaScript.Date(2012, 11, 27));
+        Assert.Equal(HealthPolicy.NewYoungPerson(doctor), HealthPolicy.NewYoungPerson(new Doctor("Dr. Who", new TalnoFen.WebSharper.EcmaScript.Date(2012, 11, 27))));
+        Assert.NotEqual(HealthPolicy.NewYoungPerson(doctor), HealthPolicy.NewOlderPerson(new HealthData(doctor, 120, 200, "")));
     }
 }
