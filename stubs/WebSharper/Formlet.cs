@@ -3,7 +3,6 @@
 // server-side element tree (Html.cs) and a value that follows them, None while the form holds no
 // valid value. The page script sends the browser's changes, which update the values.
 using System;
-using System.Collections.Generic;
 using System.Globalization;
 using Microsoft.FSharp.Collections;
 using Microsoft.FSharp.Core;
@@ -204,41 +203,38 @@ namespace TalnoFen.WebSharper.Formlet
         /// <summary>A text box; its value is the text, empty or not.</summary>
         public static Formlet<string> Input(string text)
         {
-            return Field(Default.Input(FSharpList<IPagelet>.Empty), text, value => FSharpOption<string>.Some(value));
+            return Field(() => Default.Input(FSharpList<IPagelet>.Empty), text, value => FSharpOption<string>.Some(value));
         }
 
         public static Formlet<string> TextArea(string text)
         {
-            return Field(Default.TextArea(FSharpList<IPagelet>.Empty), text, value => FSharpOption<string>.Some(value));
+            return Field(() => Default.TextArea(FSharpList<IPagelet>.Empty), text, value => FSharpOption<string>.Some(value));
         }
 
         /// <summary>A drop-down list of (label, value) pairs; the item at index is chosen first.</summary>
         public static Formlet<string> Select(int index, FSharpList<Tuple<string, string>> items)
         {
-            var select = new Element("select");
-            foreach (var item in items)
+            return Field(() =>
             {
-                var option = new Element("option").Append(Default.Text(item.Item1));
-                option.Value = item.Item2;
-                select.Append(option);
-            }
-            return Field(select, items[index].Item2, value => FSharpOption<string>.Some(value));
+                var select = new Element("select");
+                foreach (var item in items)
+                    select.Append(new Element("option").Append(Default.Text(item.Item1)).Append(new Html.Attribute("value", item.Item2)));
+                return select;
+            }, items[index].Item2, value => FSharpOption<string>.Some(value));
         }
 
         /// <summary>
-        /// A form of one element that holds its value as text; each build makes a copy of the
-        /// element, and each change of the text reads the value anew.
+        /// A form of one element that holds its value as text; each build makes the element anew,
+        /// and each change of the text reads the value anew.
         /// </summary>
-        internal static Formlet<T> Field<T>(Element element, string text, Func<string, FSharpOption<T>> read)
+        internal static Formlet<T> Field<T>(Func<Element> make, string text, Func<string, FSharpOption<T>> read)
         {
             return new Formlet<T>(() =>
             {
-                var copy = new Element(element.Tag);
-                copy.Attributes.AddRange(element.Attributes);
-                copy.Children.AddRange(element.Children);
-                copy.Value = text;
-                var form = new Form<T>(copy, read(text));
-                copy.On("change", () => form.Set(read(copy.Value)));
+                var element = make();
+                element.Value = text;
+                var form = new Form<T>(element, read(text));
+                element.On("change", () => form.Set(read(element.Value)));
                 return form;
             });
         }
@@ -252,7 +248,7 @@ namespace TalnoFen.WebSharper.Formlet.JQueryUI
         /// <summary>A slider from min to max, starting at value; its value is the list of its one handle.</summary>
         public static Formlet<FSharpList<int>> Slider(int min, int max, int value)
         {
-            var slider = new Element("input").Append(new Html.Attribute("type", "range")).Append(new Html.Attribute("min", min.ToString(CultureInfo.InvariantCulture))).Append(new Html.Attribute("max", max.ToString(CultureInfo.InvariantCulture)));
+            Func<Element> slider = () => new Element("input").Append(new Html.Attribute("type", "range")).Append(new Html.Attribute("min", min.ToString(CultureInfo.InvariantCulture))).Append(new Html.Attribute("max", max.ToString(CultureInfo.InvariantCulture)));
             return TalnoFen.WebSharper.Formlet.Controls.Field(slider, value.ToString(CultureInfo.InvariantCulture), text =>
             {
                 int handle;
@@ -265,7 +261,7 @@ namespace TalnoFen.WebSharper.Formlet.JQueryUI
         /// <summary>A date field, starting at today; a text that is no date gives no value.</summary>
         public static Formlet<EcmaScript.Date> DatePicker()
         {
-            var picker = new Element("input").Append(new Html.Attribute("type", "date"));
+            Func<Element> picker = () => new Element("input").Append(new Html.Attribute("type", "date"));
             return TalnoFen.WebSharper.Formlet.Controls.Field(picker, DateTime.Today.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture), text =>
             {
                 DateTime day;

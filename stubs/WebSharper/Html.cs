@@ -188,12 +188,9 @@ namespace TalnoFen.WebSharper.Html
 
     public static class Default
     {
-        internal static Element Make<T>(string tag, IEnumerable<T> content) where T : IPagelet
+        static Element Make<T>(string tag, FSharpList<T> content) where T : IPagelet
         {
-            var element = new Element(tag);
-            foreach (var item in content)
-                element.Append(item);
-            return element;
+            return Operators.op_MinusLess(new Element(tag), content);
         }
 
         public static Element Div<T>(FSharpList<T> content) where T : IPagelet { return Make("div", content); }
