@@ -227,12 +227,11 @@ namespace Choices
         }
 
         /// <summary>
-        /// Orders two six-case values with F# generic comparison of the items in each case arm.
-        /// Only this value's Tag picks the arm, and both operands are cast to that case's class.
+        /// Orders two six-case values with F# generic comparison. When the tags differ the tag
+        /// difference decides. When they match, both are cast to that case and the items compared.
         /// </summary>
         internal static int CompareChoice6<T1, T2, T3, T4, T5, T6>(TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6> @this, TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6> obj, Microsoft.FSharp.Core.Unit unitVar)
         {
-            // Different cases order by tag alone, before any cast.
             if (@this._tag != obj._tag)
                 return @this._tag - obj._tag;
             switch (@this.Tag)
@@ -590,12 +589,11 @@ namespace Choices
         }
 
         /// <summary>
-        /// Orders two seven-case values with F# generic comparison of the items. This value's Tag
-        /// picks the arm, and both operands are cast to that case's class.
+        /// Orders two seven-case values with F# generic comparison. When the tags differ the tag
+        /// difference decides. When they match, both are cast to that case and the items compared.
         /// </summary>
         internal static int CompareChoice7<T1, T2, T3, T4, T5, T6, T7>(TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6, T7> @this, TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6, T7> obj, Microsoft.FSharp.Core.Unit unitVar)
         {
-            // Different cases order by tag alone, before any cast.
             if (@this._tag != obj._tag)
                 return @this._tag - obj._tag;
             switch (@this.Tag)
@@ -670,12 +668,11 @@ namespace Choices
         }
 
         /// <summary>
-        /// Seven-case comparison with a comparer supplied by the caller. This value's Tag picks the
-        /// arm, and both operands are cast to that case before the items are compared.
+        /// Seven-case comparison with a comparer supplied by the caller. Tag index orders different
+        /// cases; within a case, both are cast to that case and the items compared.
         /// </summary>
         internal static int CompareChoice7WithComparer<T1, T2, T3, T4, T5, T6, T7>(System.Collections.IComparer comp, TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6, T7> @this, TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6, T7> objCast, Microsoft.FSharp.Core.Unit unitVar)
         {
-            // Different cases order by tag alone, before any cast.
             if (@this._tag != objCast._tag)
                 return @this._tag - objCast._tag;
             switch (@this.Tag)
@@ -824,12 +821,11 @@ namespace Choices
         }
 
         /// <summary>
-        /// Seven-case equality using a supplied IEqualityComparer. This value's Tag picks the arm,
-        /// and both operands are cast to that case before the items are compared.
+        /// Seven-case equality using a supplied IEqualityComparer. A different case gives false,
+        /// and only same-case values are cast to that case and compare items with that comparer.
         /// </summary>
         internal static bool EqualsChoice7WithComparer<T1, T2, T3, T4, T5, T6, T7>(TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6, T7> @this, TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6, T7> that, System.Collections.IEqualityComparer comp, Microsoft.FSharp.Core.Unit unitVar)
         {
-            // Different cases are never equal, and are never cast.
             if (@this._tag != that._tag)
                 return false;
             switch (@this.Tag)
@@ -898,13 +894,12 @@ namespace Choices
         }
 
         /// <summary>
-        /// Seven-case equality with F# ER-mode generic equality, under which NaN equals NaN. This
-        /// value's Tag picks the arm, and both operands are cast to that case before the items are
+        /// Seven-case equality with F# ER-mode generic equality, under which NaN equals NaN. A
+        /// different case gives false, and only same-case values are cast and have their items
         /// compared.
         /// </summary>
         internal static bool EqualsChoice7<T1, T2, T3, T4, T5, T6, T7>(TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6, T7> @this, TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6, T7> obj, Microsoft.FSharp.Core.Unit unitVar)
         {
-            // Different cases are never equal, and are never cast.
             if (@this._tag != obj._tag)
                 return false;
             switch (@this.Tag)
