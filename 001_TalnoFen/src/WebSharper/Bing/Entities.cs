@@ -122,7 +122,7 @@ namespace TalnoFen.WebSharper.Bing
         /// <summary>
         /// In script the dash pattern is kept as one space-separated string.
         /// </summary>
-        public virtual int[] StrokeDashArray { [Inline("$this.strokeDashArray.split(' ')")] get { return new int[] { }; } [Inline("$this.strokeDashArray = $1.join(' ')")] set { } }
+        public virtual int[] StrokeDashArray { [Inline("($this.strokeDashArray === undefined ? undefined : $this.strokeDashArray.split(' ').map(Number))")] get { return new int[] { }; } [Inline("$this.strokeDashArray = $1.join(' ')")] set { } }
 
         public virtual bool Visible { [Inline("$this.visible")] get { return true; } [Inline("void ($this.visible = $value)")] set { } }
 
@@ -162,7 +162,7 @@ namespace TalnoFen.WebSharper.Bing
         [Inline("$this.getStrokeThickness()")]
         public virtual double GetStrokeThickness() { return 0.0; }
 
-        [Inline("$this.getStrokeDashArray().split(' ')")]
+        [Inline("$this.getStrokeDashArray().split(' ').map(Number)")]
         public virtual int[] GetStrokeDashArray() { return new int[] { }; }
 
         [Inline("$this.getStrokeColor()")]
@@ -187,7 +187,7 @@ namespace TalnoFen.WebSharper.Bing
         [Inline("{}")]
         public PolygonOptions() { }
 
-        public virtual int[] StrokeDashArray { [Inline("$this.strokeDashArray.split(' ')")] get { return new int[] { }; } [Inline("$this.strokeDashArray = $1.join(' ')")] set { } }
+        public virtual int[] StrokeDashArray { [Inline("($this.strokeDashArray === undefined ? undefined : $this.strokeDashArray.split(' ').map(Number))")] get { return new int[] { }; } [Inline("$this.strokeDashArray = $1.join(' ')")] set { } }
 
         public virtual bool Visible { [Inline("$this.visible")] get { return true; } [Inline("void ($this.visible = $value)")] set { } }
 
@@ -229,7 +229,7 @@ namespace TalnoFen.WebSharper.Bing
         [Inline("$this.getStrokeThickness()")]
         public virtual double GetStrokeThickness() { return 0.0; }
 
-        [Inline("$this.getStrokeDashArray().split(' ')")]
+        [Inline("$this.getStrokeDashArray().split(' ').map(Number)")]
         public virtual int[] GetStrokeDashArray() { return new int[] { }; }
 
         [Inline("$this.getStrokeColor()")]
