@@ -43,12 +43,12 @@ static class Page
         Element.Dispatch(new NameValueCollection { { "event", "click" }, { "target", button.Number.ToString() } });
     }
 
-    /// <summary>The folder that holds 005_AjaxPage, found from the test's own folder.</summary>
+    /// <summary>The folder that holds AjaxPage, found from the test's own folder.</summary>
     internal static string SiteRoot()
     {
         var folder = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory);
-        while (!Directory.Exists(Path.Combine(folder.FullName, "005_AjaxPage")))
+        while (!Directory.Exists(Path.Combine(folder.FullName, "AjaxPage")))
             folder = folder.Parent;
-        return Path.Combine(folder.FullName, "005_AjaxPage");
+        return Path.Combine(folder.FullName, "AjaxPage");
     }
 }
