@@ -7,7 +7,7 @@ using TalnoFen.WebSharper.JQuery;
 
 using Microsoft.FSharp.Core;
 using Microsoft.FSharp.Control;
-using FSharpList = Microsoft.FSharp.Collections.FSharpList<AsyncParallel.Event>;
+using EventList = Microsoft.FSharp.Collections.FSharpList<AsyncParallel.Event>;
 
 public static partial class AsyncParallel
 {
@@ -68,17 +68,16 @@ public static partial class AsyncParallel
         			{
         				return num;
         			}
-        			int expr_36 = num;
-        			int arg_3F_0;
-        			if (expr_36 > 0)
+        			int result;
+        			if (num > 0)
         			{
-        				arg_3F_0 = expr_36;
+        				result = num;
         			}
         			else
         			{
-        				arg_3F_0 = Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic(Microsoft.FSharp.Core.LanguagePrimitives.GenericComparer, this.LastLogin, obj.LastLogin);
+        				result = Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic(Microsoft.FSharp.Core.LanguagePrimitives.GenericComparer, this.LastLogin, obj.LastLogin);
         			}
-        			return arg_3F_0;
+        			return result;
         		}
         	}
         }
@@ -93,7 +92,7 @@ public static partial class AsyncParallel
         	AsyncParallel.Profile profile = ((AsyncParallel.Profile)obj);
         	if (this == null)
         	{
-        		if ((AsyncParallel.Profile)obj == null)
+        		if (profile == null)
         		{
         			return 0;
         		}
@@ -104,7 +103,7 @@ public static partial class AsyncParallel
         	}
         	else
         	{
-        		if ((AsyncParallel.Profile)obj == null)
+        		if (profile == null)
         		{
         			return 1;
         		}
@@ -115,19 +114,18 @@ public static partial class AsyncParallel
         			{
         				return num;
         			}
-        			int expr_36 = num;
-        			int arg_47_0;
-        			if (expr_36 > 0)
+        			int result;
+        			if (num > 0)
         			{
-        				arg_47_0 = expr_36;
+        				result = num;
         			}
         			else
         			{
         				// Here the supplied comparer decides the LastLogin order. Id is always
         				// compared ordinally, whatever comparer is passed.
-        				arg_47_0 = Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic(comp, this.LastLogin, profile.LastLogin);
+        				result = Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic(comp, this.LastLogin, profile.LastLogin);
         			}
-        			return arg_47_0;
+        			return result;
         		}
         	}
         }
@@ -296,11 +294,10 @@ public static partial class AsyncParallel
         			{
         				return num;
         			}
-        			int expr_36 = num;
-        			int arg_4F_0;
-        			if (expr_36 > 0)
+        			int result;
+        			if (num > 0)
         			{
-        				arg_4F_0 = expr_36;
+        				result = num;
         			}
         			else
         			{
@@ -309,11 +306,9 @@ public static partial class AsyncParallel
         				{
         					return num2;
         				}
-        				int expr_66 = num2;
-        				int arg_83_0;
-        				if (expr_66 > 0)
+        				if (num2 > 0)
         				{
-        					arg_83_0 = expr_66;
+        					result = num2;
         				}
         				else
         				{
@@ -322,21 +317,17 @@ public static partial class AsyncParallel
         					{
         						return num3;
         					}
-        					int expr_9C = num3;
-        					int arg_BB_0;
-        					if (expr_9C > 0)
+        					if (num3 > 0)
         					{
-        						arg_BB_0 = expr_9C;
+        						result = num3;
         					}
         					else
         					{
-        						arg_BB_0 = Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic(Microsoft.FSharp.Core.LanguagePrimitives.GenericComparer, this.Date, obj.Date);
+        						result = Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic(Microsoft.FSharp.Core.LanguagePrimitives.GenericComparer, this.Date, obj.Date);
         					}
-        					arg_83_0 = arg_BB_0;
         				}
-        				arg_4F_0 = arg_83_0;
         			}
-        			return arg_4F_0;
+        			return result;
         		}
         	}
         }
@@ -350,7 +341,7 @@ public static partial class AsyncParallel
         	AsyncParallel.Event event2 = ((AsyncParallel.Event)obj);
         	if (this == null)
         	{
-        		if ((AsyncParallel.Event)obj == null)
+        		if (event2 == null)
         		{
         			return 0;
         		}
@@ -361,7 +352,7 @@ public static partial class AsyncParallel
         	}
         	else
         	{
-        		if ((AsyncParallel.Event)obj == null)
+        		if (event2 == null)
         		{
         			return 1;
         		}
@@ -372,11 +363,10 @@ public static partial class AsyncParallel
         			{
         				return num;
         			}
-        			int expr_36 = num;
-        			int arg_53_0;
-        			if (expr_36 > 0)
+        			int result;
+        			if (num > 0)
         			{
-        				arg_53_0 = expr_36;
+        				result = num;
         			}
         			else
         			{
@@ -385,11 +375,9 @@ public static partial class AsyncParallel
         				{
         					return num2;
         				}
-        				int expr_66 = num2;
-        				int arg_8B_0;
-        				if (expr_66 > 0)
+        				if (num2 > 0)
         				{
-        					arg_8B_0 = expr_66;
+        					result = num2;
         				}
         				else
         				{
@@ -398,23 +386,19 @@ public static partial class AsyncParallel
         					{
         						return num3;
         					}
-        					int expr_9C = num3;
-        					int arg_C3_0;
-        					if (expr_9C > 0)
+        					if (num3 > 0)
         					{
-        						arg_C3_0 = expr_9C;
+        						result = num3;
         					}
         					else
         					{
         						// Only Date uses the supplied comparer; the three strings are
         						// always ordinal.
-        						arg_C3_0 = Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic(comp, this.Date, event2.Date);
+        						result = Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic(comp, this.Date, event2.Date);
         					}
-        					arg_8B_0 = arg_C3_0;
         				}
-        				arg_53_0 = arg_8B_0;
         			}
-        			return arg_53_0;
+        			return result;
         		}
         	}
         }
@@ -596,11 +580,10 @@ public static partial class AsyncParallel
         			{
         				return num;
         			}
-        			int expr_36 = num;
-        			int arg_50_0;
-        			if (expr_36 > 0)
+        			int result;
+        			if (num > 0)
         			{
-        				arg_50_0 = expr_36;
+        				result = num;
         			}
         			else
         			{
@@ -609,19 +592,16 @@ public static partial class AsyncParallel
         				{
         					return num2;
         				}
-        				int expr_66 = num2;
-        				int arg_8F_0;
-        				if (expr_66 > 0)
+        				if (num2 > 0)
         				{
-        					arg_8F_0 = expr_66;
+        					result = num2;
         				}
         				else
         				{
-        					arg_8F_0 = Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic(Microsoft.FSharp.Core.LanguagePrimitives.GenericComparer, this.Received, obj.Received);
+        					result = Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic(Microsoft.FSharp.Core.LanguagePrimitives.GenericComparer, this.Received, obj.Received);
         				}
-        				arg_50_0 = arg_8F_0;
         			}
-        			return arg_50_0;
+        			return result;
         		}
         	}
         }
@@ -634,7 +614,7 @@ public static partial class AsyncParallel
         	AsyncParallel.Message message = ((AsyncParallel.Message)obj);
         	if (this == null)
         	{
-        		if ((AsyncParallel.Message)obj == null)
+        		if (message == null)
         		{
         			return 0;
         		}
@@ -645,7 +625,7 @@ public static partial class AsyncParallel
         	}
         	else
         	{
-        		if ((AsyncParallel.Message)obj == null)
+        		if (message == null)
         		{
         			return 1;
         		}
@@ -656,11 +636,10 @@ public static partial class AsyncParallel
         			{
         				return num;
         			}
-        			int expr_36 = num;
-        			int arg_54_0;
-        			if (expr_36 > 0)
+        			int result;
+        			if (num > 0)
         			{
-        				arg_54_0 = expr_36;
+        				result = num;
         			}
         			else
         			{
@@ -669,19 +648,16 @@ public static partial class AsyncParallel
         				{
         					return num2;
         				}
-        				int expr_66 = num2;
-        				int arg_8F_0;
-        				if (expr_66 > 0)
+        				if (num2 > 0)
         				{
-        					arg_8F_0 = expr_66;
+        					result = num2;
         				}
         				else
         				{
-        					arg_8F_0 = Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic(comp, this.Received, message.Received);
+        					result = Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic(comp, this.Received, message.Received);
         				}
-        				arg_54_0 = arg_8F_0;
         			}
-        			return arg_54_0;
+        			return result;
         		}
         	}
         }
@@ -788,12 +764,12 @@ public static partial class AsyncParallel
     /// Typically Tuple is used by its underlying store to construct these objects.
     /// </summary>
     [TalnoFen.WebSharper.Core.Attributes.Remote]
-    public static FSharpAsync<FSharpList> getEvents(string profileId, DateTime lastlogin)
+    public static FSharpAsync<EventList> getEvents(string profileId, DateTime lastlogin)
     {
     	// The arguments are not used, so every run yields the same two events. Because of Delay,
     	// calling getEvents starts no work; the sleep begins only when the returned async is run,
     	// and each run starts afresh. [Remote] makes this a server call from client code.
-    	return Microsoft.FSharp.Core.ExtraTopLevelOperators.DefaultAsyncBuilder.Delay<FSharpList>(new DelayedEventsAsync(Microsoft.FSharp.Core.ExtraTopLevelOperators.DefaultAsyncBuilder));
+    	return Microsoft.FSharp.Core.ExtraTopLevelOperators.DefaultAsyncBuilder.Delay<EventList>(new DelayedEventsAsync(Microsoft.FSharp.Core.ExtraTopLevelOperators.DefaultAsyncBuilder));
     }
     /// <summary>
     /// Simulate a call to the model layer (or data store)
@@ -817,19 +793,9 @@ public static partial class AsyncParallel
     	// both lists must hold at least one item. Such a throw is reported through the error
     	// handler in getData. With the sample data the text reads "ProfileId: <id>; Events: event
     	// 1; Messages: message 1".
-    	string text = (string.Concat(new string[]
-    	{
-    		string.Concat(new string[]
-    		{
-    			"ProfileId: " + profile.Id,
-    			"; Events: ",
-    			events.Head.Description
-    		}),
-    		"; Messages: ",
-    		messages.Head.Text
-    	}));
+    	string text = "ProfileId: " + profile.Id + "; Events: " + events.Head.Description + "; Messages: " + messages.Head.Text;
     	// Replaces whatever the #txt field held before.
-    	JQuery res = JQuery.Of("#txt").Val(text);
+    	JQuery.Of("#txt").Val(text);
     }
     /// <summary>
     /// Simulate a call to the model layer (or data store) for the user's profile.
@@ -845,7 +811,7 @@ public static partial class AsyncParallel
     [Microsoft.FSharp.Core.ReflectedDefinition]
     public static void notify(string message)
     {
-    	JQuery res = JQuery.Of("#txt").Val(message);
+    	JQuery.Of("#txt").Val(message);
     }
     /// <summary>
     /// Run two Async computations in parallel (Events, Messages)
@@ -915,30 +881,25 @@ public static partial class AsyncParallel
         }
         public override AsyncParallel.Event Invoke(Tuple<int, string, DateTime, string> tupledArg)
         {
-        	int item = tupledArg.Item1;
-        	string item2 = tupledArg.Item2;
-        	DateTime item3 = tupledArg.Item3;
-        	string item4 = tupledArg.Item4;
+        	int eventId = tupledArg.Item1;
+        	string description = tupledArg.Item2;
+        	DateTime date = tupledArg.Item3;
+        	string location = tupledArg.Item4;
         	// The tuple holds (id, description, date, location), while the Event constructor takes
         	// location before date, so Item4 and Item3 change places. Example: (1, "event 1", d,
         	// "X") becomes Event("1", "event 1", "X", d).
-        	string BallEvent = item4;
-        	string Day = item2;
-        	DateTime Time = item3;
-        	int num = item;
-        	int EventId = num;
-        	return new AsyncParallel.Event(EventId.ToString(), Day, BallEvent, Time);
+        	return new AsyncParallel.Event(eventId.ToString(), description, location, date);
         }
     }
     [Serializable]
-    internal class SampleEventsAsync : FSharpFunc<Microsoft.FSharp.Core.Unit, FSharpAsync<FSharpList>>
+    internal class SampleEventsAsync : FSharpFunc<Microsoft.FSharp.Core.Unit, FSharpAsync<EventList>>
     {
         public Microsoft.FSharp.Control.FSharpAsyncBuilder Builder;
         internal SampleEventsAsync(Microsoft.FSharp.Control.FSharpAsyncBuilder a)
         {
         	this.Builder = a;
         }
-        public override FSharpAsync<FSharpList> Invoke(Microsoft.FSharp.Core.Unit _arg1)
+        public override FSharpAsync<EventList> Invoke(Microsoft.FSharp.Core.Unit unitVar)
         {
         	// Map keeps list order, so the head of the result is the event with id 1, the one
         	// doUIProcessing shows.
@@ -946,14 +907,14 @@ public static partial class AsyncParallel
         }
     }
     [Serializable]
-    internal class DelayedEventsAsync : FSharpFunc<Microsoft.FSharp.Core.Unit, FSharpAsync<FSharpList>>
+    internal class DelayedEventsAsync : FSharpFunc<Microsoft.FSharp.Core.Unit, FSharpAsync<EventList>>
     {
         public Microsoft.FSharp.Control.FSharpAsyncBuilder Builder;
         internal DelayedEventsAsync(Microsoft.FSharp.Control.FSharpAsyncBuilder a)
         {
         	this.Builder = a;
         }
-        public override FSharpAsync<FSharpList> Invoke(Microsoft.FSharp.Core.Unit unitVar)
+        public override FSharpAsync<EventList> Invoke(Microsoft.FSharp.Core.Unit unitVar)
         {
         	// Sleep waits 2000 ms without blocking a thread, then the fixed sample list is
         	// returned.
@@ -968,15 +929,11 @@ public static partial class AsyncParallel
         }
         public override AsyncParallel.Message Invoke(Tuple<int, string, DateTime> tupledArg)
         {
-        	int item = tupledArg.Item1;
-        	string item2 = tupledArg.Item2;
-        	DateTime item3 = tupledArg.Item3;
-        	DateTime Time = item3;
-        	string Txt = item2;
-        	int num = item;
-        	int MessageId = num;
+        	int messageId = tupledArg.Item1;
+        	string text = tupledArg.Item2;
+        	DateTime received = tupledArg.Item3;
         	// Example: (2, "message 2", d) becomes Message("2", "message 2", d).
-        	return new Message(MessageId.ToString(), Txt, Time);
+        	return new Message(messageId.ToString(), text, received);
         }
     }
     [Serializable]
@@ -987,7 +944,7 @@ public static partial class AsyncParallel
         {
         	this.Builder = a;
         }
-        public override FSharpAsync<Microsoft.FSharp.Collections.FSharpList<AsyncParallel.Message>> Invoke(Microsoft.FSharp.Core.Unit _arg1)
+        public override FSharpAsync<Microsoft.FSharp.Collections.FSharpList<AsyncParallel.Message>> Invoke(Microsoft.FSharp.Core.Unit unitVar)
         {
         	// Map keeps order, so the message with id 1 is the head shown on the page.
         	return this.Builder.Return<Microsoft.FSharp.Collections.FSharpList<AsyncParallel.Message>>(Microsoft.FSharp.Collections.ListModule.Map<Tuple<int, string, DateTime>, AsyncParallel.Message>(new TupleToMessage(), Microsoft.FSharp.Collections.FSharpList<Tuple<int, string, DateTime>>.Cons(new Tuple<int, string, DateTime>(1, "message 1", new DateTime(2012, 12, 27)), Microsoft.FSharp.Collections.FSharpList<Tuple<int, string, DateTime>>.Cons(new Tuple<int, string, DateTime>(2, "message 2", new DateTime(2013, 1, 30)), Microsoft.FSharp.Collections.FSharpList<Tuple<int, string, DateTime>>.Empty))));
@@ -1016,9 +973,8 @@ public static partial class AsyncParallel
         	this.Builder = builder;
         	this.FirstValue = firstValue;
         }
-        public override FSharpAsync<Tuple<a, b>> Invoke(b _arg4)
+        public override FSharpAsync<Tuple<a, b>> Invoke(b t2)
         {
-        	b t2 = _arg4;
         	// FirstValue was captured from the first child, so the pair is built only once both
         	// values exist.
         	return this.Builder.Return<Tuple<a, b>>(new Tuple<a, b>(FirstValue, t2));
@@ -1034,9 +990,8 @@ public static partial class AsyncParallel
         	this.Builder = builder;
         	this.SecondAsync = secondAsync;
         }
-        public override FSharpAsync<Tuple<a, b>> Invoke(a _arg3)
+        public override FSharpAsync<Tuple<a, b>> Invoke(a t1)
         {
-        	a t1 = _arg3;
         	// The second child's result is awaited only after the first has produced t1.
         	return this.Builder.Bind<b, Tuple<a, b>>(SecondAsync, new PairWithValue<a, b>(Builder, t1));
         }
@@ -1051,9 +1006,8 @@ public static partial class AsyncParallel
         	this.Builder = builder;
         	this.FirstAsync = firstAsync;
         }
-        public override FSharpAsync<Tuple<a, b>> Invoke(FSharpAsync<b> _arg2)
+        public override FSharpAsync<Tuple<a, b>> Invoke(FSharpAsync<b> secondChild)
         {
-        	FSharpAsync<b> secondChild = _arg2;
         	// The first result is awaited, then the second, so the tuple is always (first, second)
         	// in argument order whichever finishes first. A failure in the second operand surfaces
         	// only once the first has completed.
@@ -1070,9 +1024,8 @@ public static partial class AsyncParallel
         	this.SecondAsync = a2;
         	this.Builder = builder;
         }
-        public override FSharpAsync<Tuple<a, b>> Invoke(FSharpAsync<a> _arg1)
+        public override FSharpAsync<Tuple<a, b>> Invoke(FSharpAsync<a> firstChild)
         {
-        	FSharpAsync<a> firstChild = _arg1;
         	// The second operand starts here, still before the first is awaited. Awaiting the
         	// first before this point would make the pair run one after the other.
         	return this.Builder.Bind<FSharpAsync<b>, Tuple<a, b>>(Microsoft.FSharp.Control.FSharpAsync.StartChild<b>(SecondAsync, null), new BindFirstAsync<a, b>(Builder, firstChild));
@@ -1099,7 +1052,7 @@ public static partial class AsyncParallel
         }
     }
     [Serializable]
-    internal class UiProcessingContinuation : FSharpFunc<Tuple<FSharpList, Microsoft.FSharp.Collections.FSharpList<AsyncParallel.Message>>, FSharpAsync<Microsoft.FSharp.Core.Unit>>
+    internal class UiProcessingContinuation : FSharpFunc<Tuple<EventList, Microsoft.FSharp.Collections.FSharpList<AsyncParallel.Message>>, FSharpAsync<Microsoft.FSharp.Core.Unit>>
     {
         public Microsoft.FSharp.Control.FSharpAsyncBuilder Builder;
         public Profile profile;
@@ -1108,13 +1061,12 @@ public static partial class AsyncParallel
         	this.Builder = a;
         	this.profile = profile;
         }
-        public override FSharpAsync<Microsoft.FSharp.Core.Unit> Invoke(Tuple<FSharpList, Microsoft.FSharp.Collections.FSharpList<AsyncParallel.Message>> _arg2)
+        public override FSharpAsync<Microsoft.FSharp.Core.Unit> Invoke(Tuple<EventList, Microsoft.FSharp.Collections.FSharpList<AsyncParallel.Message>> tuplePair)
         {
-        	Tuple<FSharpList, Microsoft.FSharp.Collections.FSharpList<AsyncParallel.Message>> tuplePair = _arg2;
         	// Item1 holds the events and Item2 the messages because getEvents is the first operand
         	// of the pair. Swapping the operands there must be matched here.
         	Microsoft.FSharp.Collections.FSharpList<AsyncParallel.Message> second = tuplePair.Item2;
-        	FSharpList first = tuplePair.Item1;
+        	EventList first = tuplePair.Item1;
         	doUIProcessing(this.profile, first, second);
         	// The UI write has already happened synchronously in doUIProcessing; Zero just
         	// completes the step with unit.
@@ -1129,13 +1081,12 @@ public static partial class AsyncParallel
         {
         	this.Builder = a;
         }
-        public override FSharpAsync<Microsoft.FSharp.Core.Unit> Invoke(Profile _arg1)
+        public override FSharpAsync<Microsoft.FSharp.Core.Unit> Invoke(Profile profile)
         {
-        	Profile profile = _arg1;
         	// Events and messages both need the loaded profile, so they wait for it. They do not
         	// need each other, so they go through the parallel pair. Events get the id and the
         	// last login, messages only the id.
-        	return this.Builder.Bind<Tuple<FSharpList, Microsoft.FSharp.Collections.FSharpList<AsyncParallel.Message>>, Microsoft.FSharp.Core.Unit>(op_LessBarBarGreater<Microsoft.FSharp.Collections.FSharpList<AsyncParallel.Event>, Microsoft.FSharp.Collections.FSharpList<AsyncParallel.Message>>(getEvents(profile.Id, profile.LastLogin), getMessages(profile.Id)), new UiProcessingContinuation(this.Builder, profile));
+        	return this.Builder.Bind<Tuple<EventList, Microsoft.FSharp.Collections.FSharpList<AsyncParallel.Message>>, Microsoft.FSharp.Core.Unit>(op_LessBarBarGreater<Microsoft.FSharp.Collections.FSharpList<AsyncParallel.Event>, Microsoft.FSharp.Collections.FSharpList<AsyncParallel.Message>>(getEvents(profile.Id, profile.LastLogin), getMessages(profile.Id)), new UiProcessingContinuation(this.Builder, profile));
         }
     }
     [Serializable]
@@ -1161,9 +1112,8 @@ public static partial class AsyncParallel
         {
         	this.Builder = a;
         }
-        public override FSharpAsync<Microsoft.FSharp.Core.Unit> Invoke(Exception _arg3)
+        public override FSharpAsync<Microsoft.FSharp.Core.Unit> Invoke(Exception ex)
         {
-        	Exception ex = _arg3;
         	// Only the exception message reaches the user. The computation then completes normally
         	// with unit instead of failing.
         	notify(ex.Message);
@@ -1194,19 +1144,15 @@ public static partial class AsyncParallel
         internal ClickHandler()
         {
         }
-        public override Microsoft.FSharp.Core.Unit Invoke(Element _arg2, TalnoFen.WebSharper.Html.Events.MouseEvent _arg1)
+        public override Microsoft.FSharp.Core.Unit Invoke(Element ev, TalnoFen.WebSharper.Html.Events.MouseEvent e)
         {
-        	Element ev = _arg2;
-        	TalnoFen.WebSharper.Html.Events.MouseEvent e = _arg1;
         	// The id is read at click time, not when the page is built. Convert.ToString turns a
         	// null value into an empty string rather than throwing.
         	string userid = Convert.ToString(JQuery.Of("#userid").Val(), CultureInfo.InvariantCulture);
-        	FSharpAsync<Microsoft.FSharp.Core.Unit> getData2 = getData(userid);
-        	FSharpAsync<Microsoft.FSharp.Core.Unit> ignore1 = getData2;
         	// Each click starts an independent run with the default cancellation token, and
         	// nothing waits for it. Several runs in flight may finish in any order, and the last
         	// to finish owns the #txt field.
-        	Microsoft.FSharp.Control.FSharpAsync.Start(ignore1, null);
+        	Microsoft.FSharp.Control.FSharpAsync.Start(getData(userid), null);
         	return default(Microsoft.FSharp.Core.Unit);
         }
     }
