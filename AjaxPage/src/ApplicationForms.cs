@@ -190,7 +190,7 @@ public	static class ApplicationForms {
         /// </summary>
         public int CompareTo(Applicant obj)
         {
-            return CompareTo((object)obj, LanguagePrimitives.GenericComparer);
+            return CompareTo(obj, LanguagePrimitives.GenericComparer);
         }
 
         public int CompareTo(object obj)
@@ -206,7 +206,7 @@ public	static class ApplicationForms {
             if (other == null) return 1;
             int result = string.CompareOrdinal(name, other.name);
             if (result != 0) return result;
-            result = address.CompareTo((object)other.address, comp);
+            result = address.CompareTo(other.address, comp);
             if (result != 0) return result;
             result = string.CompareOrdinal(phone, other.phone);
             if (result != 0) return result;
@@ -238,7 +238,7 @@ public	static class ApplicationForms {
             Applicant other = obj as Applicant;
             if (other == null) return false;
             return string.Equals(name, other.name)
-                && address.Equals((object)other.address, comp)
+                && address.Equals(other.address, comp)
                 && string.Equals(phone, other.phone)
                 && age == other.age;
         }
@@ -286,7 +286,7 @@ public	static class ApplicationForms {
 
         public int CompareTo(HomePolicy obj)
         {
-            return CompareTo((object)obj, LanguagePrimitives.GenericComparer);
+            return CompareTo(obj, LanguagePrimitives.GenericComparer);
         }
 
         public int CompareTo(object obj)
@@ -298,7 +298,7 @@ public	static class ApplicationForms {
         {
             HomePolicy other = (HomePolicy)obj;
             if (other == null) return 1;
-            int result = address.CompareTo((object)other.address, comp);
+            int result = address.CompareTo(other.address, comp);
             if (result != 0) return result;
             // Ordered comparisons are all false when either value is NaN, so only that case falls
             // past the three tests.
@@ -328,7 +328,7 @@ public	static class ApplicationForms {
         {
             HomePolicy other = obj as HomePolicy;
             if (other == null) return false;
-            return address.Equals((object)other.address, comp) && value == other.value;
+            return address.Equals(other.address, comp) && value == other.value;
         }
 
         public bool Equals(HomePolicy obj)
@@ -468,7 +468,7 @@ public	static class ApplicationForms {
         {
             HealthData other = obj as HealthData;
             if (other == null) return false;
-            return doctor.Equals((object)other.doctor, comp)
+            return doctor.Equals(other.doctor, comp)
                 && bloodPressure == other.bloodPressure
                 && cholestrol == other.cholestrol
                 && string.Equals(knownAilments, other.knownAilments);
@@ -545,25 +545,23 @@ public	static class ApplicationForms {
 			if (this != null) {
 				int h = 0;
 				{
-					YoungPerson _unio1 = this as HealthPolicy.YoungPerson;
-					if (_unio1 != null)
+					YoungPerson youngPerson = this as HealthPolicy.YoungPerson;
+					if (youngPerson != null)
 					{
-						var x1 = _unio1 as HealthPolicy.YoungPerson;
 						// The tag seeds the hash before the item is mixed in. YoungPerson starts
 						// at 0, so h = -1640531527 + itemHash; OlderPerson starts at 1, adding (1
 						// << 6) + (1 >> 2) = 64, so h = 64 - 1640531527 + itemHash.
 						h = 0;
-						h = ((h << 6) + (h >> 2) + -1640531527 + x1.item.GetHashCode(comp));
+						h = ((h << 6) + (h >> 2) + -1640531527 + youngPerson.item.GetHashCode(comp));
 						return h;
 					}
 				}
 				{
-					OlderPerson _unio2 = this as HealthPolicy.OlderPerson;
-					if (_unio2 != null)
+					OlderPerson olderPerson = this as HealthPolicy.OlderPerson;
+					if (olderPerson != null)
 					{
-						var x2 = _unio2 as HealthPolicy.OlderPerson;
 						h = 1;
-						h = ((h << 6) + (h >> 2) + -1640531527 + x2.item.GetHashCode(comp));
+						h = ((h << 6) + (h >> 2) + -1640531527 + olderPerson.item.GetHashCode(comp));
 						return h;
 					}
 				}
@@ -578,58 +576,35 @@ public	static class ApplicationForms {
 		public sealed override int GetHashCode() { return GetHashCode(global::Microsoft.FSharp.Core.LanguagePrimitives.GenericEqualityComparer); }
 		public bool Equals(object obj, IEqualityComparer comp) {
 			if (this != null) {
-				HealthPolicy _unioobj = obj as HealthPolicy;
-				if (_unioobj != null) {
-					HealthPolicy otherValue = _unioobj as HealthPolicy;
+				HealthPolicy otherValue = obj as HealthPolicy;
+				if (otherValue != null) {
 					// Tags are compared before any cast; once they match, both values are the same
 					// case, so the as-casts below cannot yield null.
-					int int1 = 0;
+					int thisTag = 0;
+					if (this is HealthPolicy.OlderPerson)
 					{
-						OlderPerson _unio3 = this as HealthPolicy.OlderPerson;
-						if (_unio3 != null)
-						{
-							int1 = 1;
-						}
+						thisTag = 1;
 					}
-					int int2 = 0;
+					int otherTag = 0;
+					if (otherValue is HealthPolicy.OlderPerson)
 					{
-						OlderPerson _unio4 = otherValue as HealthPolicy.OlderPerson;
-						if (_unio4 != null)
-						{
-							int2 = 1;
-						}
+						otherTag = 1;
 					}
-					if (int1 == int2)
+					if (thisTag == otherTag)
 					{
 						if (this is HealthPolicy.YoungPerson)
 						{
-							var yUnion1 = this as HealthPolicy.YoungPerson;
-							var xUnion1 = otherValue as HealthPolicy.YoungPerson;
-							var compArg1 = comp;
-							var xArg1 = yUnion1.item;
-							var yArg1 = xUnion1.item;
+							var thisUnion = this as HealthPolicy.YoungPerson;
+							var objUnion = otherValue as HealthPolicy.YoungPerson;
 							// The comparer is passed down, so the doctor's date is compared under
 							// the caller's comparer.
-							if (xArg1.Equals(yArg1, compArg1))
-							{
-								return true;
-							}
-							else
-								return false;
+							return thisUnion.item.Equals(objUnion.item, comp);
 						}
 						// Reached only when both values are OlderPerson, since the tags matched
 						// and YoungPerson returned above.
-						var yUnion2 = this as HealthPolicy.OlderPerson;
-						var xUnion2 = otherValue as HealthPolicy.OlderPerson;
-						var compArg2 = comp;
-						var xArg2 = yUnion2.item;
-						var yArg2 = xUnion2.item;
-						if (xArg2.Equals(yArg2, compArg2))
-						{
-							return true;
-						}
-						else
-							return false;
+						var thisUnion2 = this as HealthPolicy.OlderPerson;
+						var objUnion2 = otherValue as HealthPolicy.OlderPerson;
+						return thisUnion2.item.Equals(objUnion2.item, comp);
 					}
 					else return false;
 				}
@@ -638,23 +613,17 @@ public	static class ApplicationForms {
 			else return obj == null;
 		}
 		public bool Equals(HealthPolicy obj) {
-				if (this != null) {
-					if (obj != null) {
+			if (this != null) {
+				if (obj != null) {
 					var lhsTag = 0;
+					if (this is HealthPolicy.OlderPerson)
 					{
-						OlderPerson _unio5 = this as HealthPolicy.OlderPerson;
-						if (null != _unio5)
-						{
-							lhsTag = 1;
-						}
+						lhsTag = 1;
 					}
 					var rhsTag = 0;
+					if (obj is HealthPolicy.OlderPerson)
 					{
-						OlderPerson _unio6 = obj as HealthPolicy.OlderPerson;
-						if (null != _unio6)
-						{
-							rhsTag = 1;
-						}
+						rhsTag = 1;
 					}
 					if (lhsTag == rhsTag)
 					{
@@ -662,26 +631,12 @@ public	static class ApplicationForms {
 						{
 							var thisUnion = this as HealthPolicy.YoungPerson;
 							var objUnion = obj as HealthPolicy.YoungPerson;
-							var thisArg = thisUnion.item;
-							var objArg = objUnion.item;
-							if (thisArg.Equals(objArg))
-							{
-								return true;
-							}
-							else
-								return false;
+							return thisUnion.item.Equals(objUnion.item);
 						}
 						var thisUnion2 = this as HealthPolicy.OlderPerson;
 						var objUnion2 = obj as HealthPolicy.OlderPerson;
-						var thisArg2 = thisUnion2.item;
-						var objArg2 = objUnion2.item;
-						if (thisArg2.Equals(objArg2))
-						{
-							return true;
-						}
-						else
-							return false;
-				}
+						return thisUnion2.item.Equals(objUnion2.item);
+					}
 					else return false;
 				}
 				else return false;
@@ -692,9 +647,9 @@ public	static class ApplicationForms {
 		/// Arguments that are not a HealthPolicy, including null, are never equal.
 		/// </summary>
 		public sealed override bool Equals(object obj) {
-			HealthPolicy _unioobj = obj as HealthPolicy;
-			if (_unioobj != null) {
-				return Equals(_unioobj as HealthPolicy);
+			HealthPolicy otherValue = obj as HealthPolicy;
+			if (otherValue != null) {
+				return Equals(otherValue);
 			}
 			return false;
 		}
@@ -798,7 +753,7 @@ public	static class ApplicationForms {
 
         public int CompareTo(AutoPolicy obj)
         {
-            return CompareTo((object)obj, LanguagePrimitives.GenericComparer);
+            return CompareTo(obj, LanguagePrimitives.GenericComparer);
         }
 
         public int CompareTo(object obj)
@@ -913,35 +868,32 @@ public	static class ApplicationForms {
 			if (this != null) {
 				int h = 0;
 				{
-					Auto _unio1 = this as Policy.Auto;
-					if (_unio1 != null)
+					Auto auto = this as Policy.Auto;
+					if (auto != null)
 					{
-						var x1 = _unio1 as Policy.Auto;
 						// Worked seeds: Auto starts at 2, adding (2 << 6) + (2 >> 2) = 128; Life
 						// starts at 1, adding 64; Home starts at 0, adding 0. Each then adds
 						// -1640531527 and the item's hash.
 						h = 2;
-						h = ((h << 6) + (h >> 2) + -1640531527 + x1.item.GetHashCode(comp));
+						h = ((h << 6) + (h >> 2) + -1640531527 + auto.item.GetHashCode(comp));
 						return h;
 					}
 				}
 				{
-					Life _unio2 = this as Policy.Life;
-					if (_unio2 != null)
+					Life life = this as Policy.Life;
+					if (life != null)
 					{
-						var x2 = _unio2 as Policy.Life;
 						h = 1;
-						h = ((h << 6) + (h >> 2) + -1640531527 + x2.item.GetHashCode(comp));
+						h = ((h << 6) + (h >> 2) + -1640531527 + life.item.GetHashCode(comp));
 						return h;
 					}
 				}
 				{
-					Home _unio3 = this as Policy.Home;
-					if (_unio3 != null)
+					Home home = this as Policy.Home;
+					if (home != null)
 					{
-						var x3 = _unio3 as Policy.Home;
 						h = 0;
-						h = ((h << 6) + (h >> 2) + -1640531527 + x3.item.GetHashCode(comp));
+						h = ((h << 6) + (h >> 2) + -1640531527 + home.item.GetHashCode(comp));
 						return h;
 					}
 				}
@@ -952,88 +904,49 @@ public	static class ApplicationForms {
 		public sealed override int GetHashCode() { return GetHashCode(global::Microsoft.FSharp.Core.LanguagePrimitives.GenericEqualityComparer); }
 		public bool Equals(object obj, IEqualityComparer comp) {
 			if (this != null) {
-				Policy _unioobj = obj as Policy;
-				if (_unioobj != null) {
-					Policy otherValue = _unioobj as Policy;
+				Policy otherValue = obj as Policy;
+				if (otherValue != null) {
 					// Tags follow the same test order as the Tag property: Auto, then Life,
 					// otherwise Home.
-					int int1 = 0;
+					int thisTag = 0;
+					if (this is Policy.Auto)
 					{
-						Auto _unio4 = this as Policy.Auto;
-						if (_unio4 != null)
-						{
-							int1 = 2;
-						}
-						else
-						{
-							Life _unio5 = this as Policy.Life;
-							if (_unio5 != null)
-							{
-								int1 = 1;
-							}
-						}
+						thisTag = 2;
 					}
-					int int2 = 0;
+					else if (this is Policy.Life)
 					{
-						Auto _unio6 = otherValue as Policy.Auto;
-						if (_unio6 != null)
-						{
-							int2 = 2;
-						}
-						else
-						{
-							Life _unio7 = otherValue as Policy.Life;
-							if (_unio7 != null)
-							{
-								int2 = 1;
-							}
-						}
+						thisTag = 1;
+					}
+					int otherTag = 0;
+					if (otherValue is Policy.Auto)
+					{
+						otherTag = 2;
+					}
+					else if (otherValue is Policy.Life)
+					{
+						otherTag = 1;
 					}
 					// Matching tags mean both values are the same case, so the as-casts below
 					// never yield null.
-					if (int1 == int2)
+					if (thisTag == otherTag)
 					{
 						if (this is Policy.Home)
 						{
-							var yUnion1 = this as Policy.Home;
-							var xUnion1 = otherValue as Policy.Home;
-							var compArg1 = comp;
-							var xArg1 = yUnion1.item;
-							var yArg1 = xUnion1.item;
-							if (xArg1.Equals(yArg1, compArg1))
-							{
-								return true;
-							}
-							else
-								return false;
+							var thisUnion = this as Policy.Home;
+							var objUnion = otherValue as Policy.Home;
+							return thisUnion.item.Equals(objUnion.item, comp);
 						}
 						if (this is Policy.Life)
 						{
-							var yUnion2 = this as Policy.Life;
-							var xUnion2 = otherValue as Policy.Life;
-							var compArg2 = comp;
-							var xArg2 = yUnion2.item;
-							var yArg2 = xUnion2.item;
-							if (xArg2.Equals(yArg2, compArg2))
-							{
-								return true;
-							}
-							else
-								return false;
+							var thisUnion2 = this as Policy.Life;
+							var objUnion2 = otherValue as Policy.Life;
+							return thisUnion2.item.Equals(objUnion2.item, comp);
 						}
 						// Reached only when both values are Auto, since Home and Life returned
 						// above.
-						var yUnion3 = this as Policy.Auto;
-						var xUnion3 = otherValue as Policy.Auto;
-						var compArg3 = comp;
-						var xArg3 = yUnion3.item;
-						var yArg3 = xUnion3.item;
-						if (xArg3.Equals(yArg3, compArg3))
-						{
-							return true;
-						}
-						else
-							return false;
+						var thisUnion3 = this as Policy.Auto;
+						var objUnion3 = otherValue as Policy.Auto;
+						return thisUnion3.item.Equals(objUnion3.item, comp);
 					}
 					else return false;
 				}
@@ -1042,39 +955,25 @@ public	static class ApplicationForms {
 			else return obj == null;
 		}
 		public bool Equals(Policy obj) {
-				if (this != null) {
-					if (obj != null) {
+			if (this != null) {
+				if (obj != null) {
 					var lhsTag = 0;
+					if (this is Policy.Auto)
 					{
-						Auto _unio7 = this as Policy.Auto;
-						if (null != _unio7)
-						{
-							lhsTag = 2;
-						}
-						else
-						{
-							Life _unio8 = this as Policy.Life;
-							if (null != _unio8)
-							{
-								lhsTag = 1;
-							}
-						}
+						lhsTag = 2;
+					}
+					else if (this is Policy.Life)
+					{
+						lhsTag = 1;
 					}
 					var rhsTag = 0;
+					if (obj is Policy.Auto)
 					{
-						Auto _unio9 = obj as Policy.Auto;
-						if (null != _unio9)
-						{
-							rhsTag = 2;
-						}
-						else
-						{
-							Life _unio10 = obj as Policy.Life;
-							if (null != _unio10)
-							{
-								rhsTag = 1;
-							}
-						}
+						rhsTag = 2;
+					}
+					else if (obj is Policy.Life)
+					{
+						rhsTag = 1;
 					}
 					if (lhsTag == rhsTag)
 					{
@@ -1082,39 +981,18 @@ public	static class ApplicationForms {
 						{
 							var thisUnion = this as Policy.Home;
 							var objUnion = obj as Policy.Home;
-							var thisArg = thisUnion.item;
-							var objArg = objUnion.item;
-							if (thisArg.Equals(objArg))
-							{
-								return true;
-							}
-							else
-								return false;
+							return thisUnion.item.Equals(objUnion.item);
 						}
 						if (this is Policy.Life)
 						{
 							var thisUnion2 = this as Policy.Life;
 							var objUnion2 = obj as Policy.Life;
-							var thisArg2 = thisUnion2.item;
-							var objArg2 = objUnion2.item;
-							if (thisArg2.Equals(objArg2))
-							{
-								return true;
-							}
-							else
-								return false;
+							return thisUnion2.item.Equals(objUnion2.item);
 						}
 						var thisUnion3 = this as Policy.Auto;
 						var objUnion3 = obj as Policy.Auto;
-						var thisArg3 = thisUnion3.item;
-						var objArg3 = objUnion3.item;
-						if (thisArg3.Equals(objArg3))
-						{
-							return true;
-						}
-						else
-							return false;
-				}
+						return thisUnion3.item.Equals(objUnion3.item);
+					}
 					else return false;
 				}
 				else return false;
@@ -1125,9 +1003,9 @@ public	static class ApplicationForms {
 		/// Arguments that are not a Policy, including null, are never equal.
 		/// </summary>
 		public sealed override bool Equals(object obj) {
-			Policy _unioobj = obj as Policy;
-			if (_unioobj != null) {
-				return Equals(_unioobj as Policy);
+			Policy otherValue = obj as Policy;
+			if (otherValue != null) {
+				return Equals(otherValue);
 			}
 			return false;
 		}
@@ -1238,17 +1116,13 @@ public	static class ApplicationForms {
     [CompilationMapping(SourceConstructFlags.RecordType)]
     public sealed class InsuranceApplication : IEquatable<InsuranceApplication>, IStructuralEquatable
     {
-        /// <summary>
-        /// Exposed as Applicant; the field name differs from both the property and the constructor
-        /// parameter.
-        /// </summary>
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        internal Applicant applicant2;
+        internal Applicant applicant;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         internal Policy policy;
 
         [CompilationMapping(SourceConstructFlags.Field, 0)]
-        public Applicant Applicant { get { return applicant2; } }
+        public Applicant Applicant { get { return applicant; } }
         [CompilationMapping(SourceConstructFlags.Field, 1)]
         public Policy Policy { get { return policy; } }
 
@@ -1256,17 +1130,17 @@ public	static class ApplicationForms {
         /// <param name="policy">The policy under consideration.</param>
         public InsuranceApplication(Applicant applicant, Policy policy)
         {
-            this.applicant2 = applicant;
+            this.applicant = applicant;
             this.policy = policy;
         }
 
         public int GetHashCode(IEqualityComparer comp)
         {
             int hash = 0;
-            // Policy is folded in before the applicant, in reverse field order. Both applicant2
+            // Policy is folded in before the applicant, in reverse field order. Both applicant
             // and policy must be non-null for hashing and for both Equals overloads.
             hash = -1640531527 + (policy.GetHashCode(comp) + ((hash << 6) + (hash >> 2)));
-            hash = -1640531527 + (applicant2.GetHashCode(comp) + ((hash << 6) + (hash >> 2)));
+            hash = -1640531527 + (applicant.GetHashCode(comp) + ((hash << 6) + (hash >> 2)));
             return hash;
         }
 
@@ -1279,14 +1153,14 @@ public	static class ApplicationForms {
         {
             InsuranceApplication other = obj as InsuranceApplication;
             if (other == null) return false;
-            return applicant2.Equals((object)other.applicant2, comp)
-                && policy.Equals((object)other.policy, comp);
+            return applicant.Equals(other.applicant, comp)
+                && policy.Equals(other.policy, comp);
         }
 
         public bool Equals(InsuranceApplication obj)
         {
             if (obj == null) return false;
-            return applicant2.Equals(obj.applicant2) && policy.Equals(obj.policy);
+            return applicant.Equals(obj.applicant) && policy.Equals(obj.policy);
         }
 
         public override bool Equals(object obj)
