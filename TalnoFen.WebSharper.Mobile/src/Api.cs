@@ -87,8 +87,8 @@ namespace TalnoFen.WebSharper.Mobile
 
             // A direct cast, so an argument of another type throws InvalidCastException; null
             // casts to null and then compares as less than this.
-            Location comparebetterInput = (Location)(obj);
-            return CompareTo(comparebetterInput);
+            Location other = (Location)(obj);
+            return CompareTo(other);
 
         }
 
@@ -97,15 +97,15 @@ namespace TalnoFen.WebSharper.Mobile
 
             // Same cast rule as CompareTo(object): a non-Location argument throws, null sorts
             // first.
-            Location comparebetterInput = (Location)(obj);
+            Location other = (Location)(obj);
             if ((this) != null)
             {
 
-                if ((comparebetterInput) != null)
+                if ((other) != null)
                 {
                     double latitude = this.LatitudeValue;
 
-                    double otherLatitude = comparebetterInput.LatitudeValue;
+                    double otherLatitude = other.LatitudeValue;
                     int latitudeResult;
 
                     // Latitude alone decides the order; longitude is only compared when the
@@ -139,7 +139,7 @@ namespace TalnoFen.WebSharper.Mobile
                     }
                     double longitude = this.LongitudeValue;
 
-                    double otherLongitude = comparebetterInput.LongitudeValue;
+                    double otherLongitude = other.LongitudeValue;
                     if ((longitude) < otherLongitude)
                     {
 
@@ -168,7 +168,7 @@ namespace TalnoFen.WebSharper.Mobile
                     return 1;
                 }
             }
-            else if ((comparebetterInput) != null)
+            else if ((other) != null)
             {
 
                 return -1;
@@ -216,16 +216,16 @@ namespace TalnoFen.WebSharper.Mobile
         {
             if ((this) != null)
             {
-                Location objTemp = (obj) as Location;
-                if (objTemp != null)
+                Location other = (obj) as Location;
+                if (other != null)
                 {
 
                     // Plain == on doubles: a NaN coordinate makes this return false, even against
                     // the same instance, whereas Equals(Location) treats two NaNs as equal.
-                    if ((this.LatitudeValue) == (objTemp.LatitudeValue))
+                    if ((this.LatitudeValue) == (other.LatitudeValue))
                     {
 
-                        return (this.LongitudeValue) == objTemp.LongitudeValue;
+                        return (this.LongitudeValue) == other.LongitudeValue;
                     }
                     else
                     {
@@ -254,54 +254,19 @@ namespace TalnoFen.WebSharper.Mobile
 
                 if ((obj) != null)
                 {
-                    double y = this.LatitudeValue;
+                    double latitude = this.LatitudeValue;
 
-                    double y_1 = obj.LatitudeValue;
-                    bool pv;
+                    double otherLatitude = obj.LatitudeValue;
 
                     // Two NaN latitudes count as equal here, unlike the plain == in Equals(object,
                     // IEqualityComparer), so a Location holding NaN still equals itself and can be
                     // found again as a dictionary key.
-                    if ((double.IsNaN(y)) && (double.IsNaN(y_1)))
+                    if ((double.IsNaN(latitude) && double.IsNaN(otherLatitude)) || (latitude) == otherLatitude)
                     {
+                        double longitude = this.LongitudeValue;
 
-                        pv = true;
-                    }
-                    else
-                    {
-
-                        pv = false;
-                    }
-                    bool pu;
-
-                    if (pv)
-                    {
-
-                        pu = true;
-                    }
-                    else
-                    {
-
-                        pu = (y) == y_1;
-                    }
-                    if (pu)
-                    {
-                        double y_2 = this.LongitudeValue;
-
-                        double y_3 = obj.LongitudeValue;
-                        bool ps;
-
-                        if ((double.IsNaN(y_2)) && (double.IsNaN(y_3)))
-                        {
-
-                            ps = true;
-                        }
-                        else
-                        {
-
-                            ps = false;
-                        }
-                        if (ps)
+                        double otherLongitude = obj.LongitudeValue;
+                        if ((double.IsNaN(longitude)) && (double.IsNaN(otherLongitude)))
                         {
 
                             return true;
@@ -309,7 +274,7 @@ namespace TalnoFen.WebSharper.Mobile
                         else
                         {
 
-                            return (y_2) == y_3;
+                            return (longitude) == otherLongitude;
                         }
                     }
                     else
@@ -336,11 +301,11 @@ namespace TalnoFen.WebSharper.Mobile
 
             // Null or an object of another type gives false; a Location goes through the NaN-aware
             // Equals(Location).
-            Location tmp_obj = obj as Location;
-            if (tmp_obj != null)
+            Location other = obj as Location;
+            if (other != null)
             {
 
-                return Equals(tmp_obj);
+                return Equals(other);
             }
             else
             {
@@ -441,8 +406,8 @@ namespace TalnoFen.WebSharper.Mobile
 
             // A direct cast: another type throws InvalidCastException, and null sorts before any
             // instance.
-            Acceleration comparebetterInput = (Acceleration)(obj);
-            return CompareTo(comparebetterInput);
+            Acceleration other = (Acceleration)(obj);
+            return CompareTo(other);
 
         }
 
@@ -451,15 +416,15 @@ namespace TalnoFen.WebSharper.Mobile
 
             // Same cast rule as CompareTo(object): a non-Acceleration argument throws, null sorts
             // first.
-            Acceleration comparebetterInput = (Acceleration)(obj);
+            Acceleration other = (Acceleration)(obj);
             if ((this) != null)
             {
 
-                if ((comparebetterInput) != null)
+                if ((other) != null)
                 {
 
                     // Unlike CompareTo(Acceleration), the caller's comparer decides each axis.
-                    return Ordering.AccelerationOrdering.CompareWithComparer(comp, this, comparebetterInput, null);
+                    return Ordering.AccelerationOrdering.CompareWithComparer(comp, this, other, null);
                 }
                 else
                 {
@@ -467,7 +432,7 @@ namespace TalnoFen.WebSharper.Mobile
                     return 1;
                 }
             }
-            else if ((comparebetterInput) != null)
+            else if ((other) != null)
             {
 
                 return -1;
@@ -515,18 +480,18 @@ namespace TalnoFen.WebSharper.Mobile
         {
             if ((this) != null)
             {
-                Acceleration objTemp = (obj) as Acceleration;
-                if (objTemp != null)
+                Acceleration other = (obj) as Acceleration;
+                if (other != null)
                 {
 
                     // Plain == on each axis: any NaN component makes this return false.
-                    if ((this.XValue) == (objTemp.XValue))
+                    if ((this.XValue) == (other.XValue))
                     {
 
-                        if ((this.YValue) == (objTemp.YValue))
+                        if ((this.YValue) == (other.YValue))
                         {
 
-                            return (this.ZValue) == objTemp.ZValue;
+                            return (this.ZValue) == other.ZValue;
                         }
                         else
                         {
@@ -560,83 +525,24 @@ namespace TalnoFen.WebSharper.Mobile
 
                 if ((obj) != null)
                 {
-                    double y = this.XValue;
+                    double x = this.XValue;
 
-                    double y_1 = obj.XValue;
-                    bool qm;
+                    double otherX = obj.XValue;
 
                     // Two NaN values on an axis count as equal, so an Acceleration holding NaN
                     // still equals itself; Equals(object, IEqualityComparer) uses plain == and
                     // does not.
-                    if ((double.IsNaN(y)) && (double.IsNaN(y_1)))
+                    if ((double.IsNaN(x) && double.IsNaN(otherX)) || (x) == otherX)
                     {
+                        double y = this.YValue;
 
-                        qm = true;
-                    }
-                    else
-                    {
-
-                        qm = false;
-                    }
-                    bool ql;
-
-                    if (qm)
-                    {
-
-                        ql = true;
-                    }
-                    else
-                    {
-
-                        ql = (y) == y_1;
-                    }
-                    if (ql)
-                    {
-                        double y_2 = this.YValue;
-
-                        double y_3 = obj.YValue;
-                        bool qk;
-
-                        if ((double.IsNaN(y_2)) && (double.IsNaN(y_3)))
+                        double otherY = obj.YValue;
+                        if ((double.IsNaN(y) && double.IsNaN(otherY)) || (y) == otherY)
                         {
+                            double z = this.ZValue;
 
-                            qk = true;
-                        }
-                        else
-                        {
-
-                            qk = false;
-                        }
-                        bool qj;
-
-                        if (qk)
-                        {
-
-                            qj = true;
-                        }
-                        else
-                        {
-
-                            qj = (y_2) == y_3;
-                        }
-                        if (qj)
-                        {
-                            double y_4 = this.ZValue;
-
-                            double y_5 = obj.ZValue;
-                            bool qh;
-
-                            if ((double.IsNaN(y_4)) && (double.IsNaN(y_5)))
-                            {
-
-                                qh = true;
-                            }
-                            else
-                            {
-
-                                qh = false;
-                            }
-                            if (qh)
+                            double otherZ = obj.ZValue;
+                            if ((double.IsNaN(z)) && (double.IsNaN(otherZ)))
                             {
 
                                 return true;
@@ -644,7 +550,7 @@ namespace TalnoFen.WebSharper.Mobile
                             else
                             {
 
-                                return (y_4) == y_5;
+                                return (z) == otherZ;
                             }
                         }
                         else
@@ -677,11 +583,11 @@ namespace TalnoFen.WebSharper.Mobile
 
             // Null or an object of another type gives false; an Acceleration goes through the
             // NaN-aware Equals(Acceleration).
-            Acceleration tmp_obj = obj as Acceleration;
-            if (tmp_obj != null)
+            Acceleration other = obj as Acceleration;
+            if (other != null)
             {
 
-                return Equals(tmp_obj);
+                return Equals(other);
             }
             else
             {
@@ -896,17 +802,17 @@ namespace TalnoFen.WebSharper.Mobile
 
             // A direct cast: another type throws InvalidCastException, and null sorts before any
             // priority.
-            Priority comparebetterInput = (Priority)(obj);
-            return CompareTo(comparebetterInput);
+            Priority other = (Priority)(obj);
+            return CompareTo(other);
 
         }
 
         public int CompareTo(object obj, System.Collections.IComparer comp)
         {
 
-            Priority comparebetterInput = (Priority)(obj);
+            Priority other = (Priority)(obj);
             // comp is not used: priorities always order by tag, whatever comparer is passed.
-            return CompareTo(comparebetterInput);
+            return CompareTo(other);
 
         }
 
@@ -959,13 +865,13 @@ namespace TalnoFen.WebSharper.Mobile
         {
             if ((this) != null)
             {
-                Priority objTemp = (obj) as Priority;
-                if (objTemp != null)
+                Priority other = (obj) as Priority;
+                if (other != null)
                 {
 
                     // Equality is by tag, not by reference, so a second instance built with the
                     // same tag still equals the shared one.
-                    return (this._tag) == (objTemp._tag);
+                    return (this._tag) == (other._tag);
                 }
                 else
                 {
@@ -1007,11 +913,11 @@ namespace TalnoFen.WebSharper.Mobile
         public sealed override bool Equals(object obj)
         {
 
-            Priority tmp_obj = obj as Priority;
-            if (tmp_obj != null)
+            Priority other = obj as Priority;
+            if (other != null)
             {
 
-                return Equals(tmp_obj);
+                return Equals(other);
             }
             else
             {
@@ -1054,14 +960,14 @@ namespace Ordering
 
         }
 
-        internal static int CompareWithComparer(System.Collections.IComparer comp, TalnoFen.WebSharper.Mobile.Acceleration _this, TalnoFen.WebSharper.Mobile.Acceleration objTemp, Microsoft.FSharp.Core.Unit unitVar)
+        internal static int CompareWithComparer(System.Collections.IComparer comp, TalnoFen.WebSharper.Mobile.Acceleration _this, TalnoFen.WebSharper.Mobile.Acceleration obj, Microsoft.FSharp.Core.Unit unitVar)
         {
             int x = default(int);
             // Same X, then Y, then Z order as Compare, but every axis, NaN included, is ordered by
             // the caller's comp.
-            if ((x = (comp).Compare(_this.XValue, objTemp.XValue)) == 0 && (x = (comp).Compare(_this.YValue, objTemp.YValue)) == 0)
+            if ((x = (comp).Compare(_this.XValue, obj.XValue)) == 0 && (x = (comp).Compare(_this.YValue, obj.YValue)) == 0)
             {
-                return (comp).Compare(_this.ZValue, objTemp.ZValue);
+                return (comp).Compare(_this.ZValue, obj.ZValue);
             }
             else
             {
