@@ -29,52 +29,52 @@ namespace Choices
                     // decides whether the value really is a Choice1Of5.
                     default:
                     {
-                        var source = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5>.Choice1Of5)(object)@this;
-                        var target = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5>.Choice1Of5)(object)obj;
+                        var source = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5>.Choice1Of5)@this;
+                        var target = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5>.Choice1Of5)obj;
                         // GenericComparer gives structural comparison of the items, so nested F#
                         // types are ordered by their contents rather than by reference.
                         var comp = Microsoft.FSharp.Core.LanguagePrimitives.GenericComparer;
-                        var get_item = source.item;
-                        var get_item1 = target.item;
+                        var sourceItem = source.item;
+                        var targetItem = target.item;
                         // Returns F# generic comparison of the two items, so its sign follows the
                         // rules for each item type.
-                        return Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic(comp, get_item, get_item1);
+                        return Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic(comp, sourceItem, targetItem);
                     }
                     case 1:
                     {
-                        var source1 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5>.Choice2Of5)(object)@this;
-                        var target1 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5>.Choice2Of5)(object)obj;
+                        var source1 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5>.Choice2Of5)@this;
+                        var target1 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5>.Choice2Of5)obj;
                         var comp1 = Microsoft.FSharp.Core.LanguagePrimitives.GenericComparer;
-                        var get_item2 = source1.item;
-                        var get_item3 = target1.item;
-                        return Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic(comp1, get_item2, get_item3);
+                        var sourceItem = source1.item;
+                        var targetItem = target1.item;
+                        return Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic(comp1, sourceItem, targetItem);
                     }
                     case 2:
                     {
-                        var source2 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5>.Choice3Of5)(object)@this;
-                        var target2 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5>.Choice3Of5)(object)obj;
+                        var source2 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5>.Choice3Of5)@this;
+                        var target2 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5>.Choice3Of5)obj;
                         var comp2 = Microsoft.FSharp.Core.LanguagePrimitives.GenericComparer;
-                        var get_item4 = source2.item;
-                        var get_item5 = target2.item;
-                        return Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic(comp2, get_item4, get_item5);
+                        var sourceItem = source2.item;
+                        var targetItem = target2.item;
+                        return Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic(comp2, sourceItem, targetItem);
                     }
                     case 3:
                     {
-                        var source3 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5>.Choice4Of5)(object)@this;
-                        var target3 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5>.Choice4Of5)(object)obj;
+                        var source3 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5>.Choice4Of5)@this;
+                        var target3 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5>.Choice4Of5)obj;
                         var comp3 = Microsoft.FSharp.Core.LanguagePrimitives.GenericComparer;
-                        var get_item6 = source3.item;
-                        var get_item7 = target3.item;
-                        return Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic(comp3, get_item6, get_item7);
+                        var sourceItem = source3.item;
+                        var targetItem = target3.item;
+                        return Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic(comp3, sourceItem, targetItem);
                     }
                     case 4:
                     {
-                        var source4 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5>.Choice5Of5)(object)@this;
-                        var target4 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5>.Choice5Of5)(object)obj;
+                        var source4 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5>.Choice5Of5)@this;
+                        var target4 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5>.Choice5Of5)obj;
                         var comp4 = Microsoft.FSharp.Core.LanguagePrimitives.GenericComparer;
-                        var get_item8 = source4.item;
-                        var get_item9 = target4.item;
-                        return Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic(comp4, get_item8, get_item9);
+                        var sourceItem = source4.item;
+                        var targetItem = target4.item;
+                        return Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic(comp4, sourceItem, targetItem);
                     }
                 }
             }
@@ -104,46 +104,46 @@ namespace Choices
                         // An unknown tag takes the first-case arm, as in CompareChoice5.
                         default:
                         {
-                            var source = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5>.Choice1Of5)(object)@this;
-                            var target = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5>.Choice1Of5)(object)objCast;
-                            var get_item = source.item;
-                            var get_item1 = target.item;
+                            var source = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5>.Choice1Of5)@this;
+                            var target = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5>.Choice1Of5)objCast;
+                            var sourceItem = source.item;
+                            var targetItem = target.item;
                             // The caller's comparer is passed through instead of GenericComparer.
                             // That keeps the ordering consistent with whatever comparer started
                             // the outer comparison.
-                            return Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic(comp, get_item, get_item1);
+                            return Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic(comp, sourceItem, targetItem);
                         }
                         case 1:
                         {
-                            var source1 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5>.Choice2Of5)(object)@this;
-                            var target1 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5>.Choice2Of5)(object)objCast;
-                            var get_item2 = source1.item;
-                            var get_item3 = target1.item;
-                            return Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic(comp, get_item2, get_item3);
+                            var source1 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5>.Choice2Of5)@this;
+                            var target1 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5>.Choice2Of5)objCast;
+                            var sourceItem = source1.item;
+                            var targetItem = target1.item;
+                            return Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic(comp, sourceItem, targetItem);
                         }
                         case 2:
                         {
-                            var source2 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5>.Choice3Of5)(object)@this;
-                            var target2 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5>.Choice3Of5)(object)objCast;
-                            var get_item4 = source2.item;
-                            var get_item5 = target2.item;
-                            return Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic(comp, get_item4, get_item5);
+                            var source2 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5>.Choice3Of5)@this;
+                            var target2 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5>.Choice3Of5)objCast;
+                            var sourceItem = source2.item;
+                            var targetItem = target2.item;
+                            return Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic(comp, sourceItem, targetItem);
                         }
                         case 3:
                         {
-                            var source3 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5>.Choice4Of5)(object)@this;
-                            var target3 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5>.Choice4Of5)(object)objCast;
-                            var get_item6 = source3.item;
-                            var get_item7 = target3.item;
-                            return Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic(comp, get_item6, get_item7);
+                            var source3 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5>.Choice4Of5)@this;
+                            var target3 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5>.Choice4Of5)objCast;
+                            var sourceItem = source3.item;
+                            var targetItem = target3.item;
+                            return Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic(comp, sourceItem, targetItem);
                         }
                         case 4:
                         {
-                            var source4 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5>.Choice5Of5)(object)@this;
-                            var target4 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5>.Choice5Of5)(object)objCast;
-                            var get_item8 = source4.item;
-                            var get_item9 = target4.item;
-                            return Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic(comp, get_item8, get_item9);
+                            var source4 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5>.Choice5Of5)@this;
+                            var target4 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5>.Choice5Of5)objCast;
+                            var sourceItem = source4.item;
+                            var targetItem = target4.item;
+                            return Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic(comp, sourceItem, targetItem);
                         }
                     }
                 }
@@ -176,46 +176,46 @@ namespace Choices
                         case 0:
                         default:
                         {
-                            var source = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5>.Choice1Of5)(object)@this;
-                            var target = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5>.Choice1Of5)(object)matchValue;
-                            var get_item = source.item;
-                            var get_item1 = target.item;
+                            var source = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5>.Choice1Of5)@this;
+                            var target = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5>.Choice1Of5)matchValue;
+                            var sourceItem = source.item;
+                            var targetItem = target.item;
                             // Item equality goes through the supplied IEqualityComparer. Nested
                             // values are compared under that comparer's rules, which must match
                             // the hashing used with it.
-                            return Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic(comp, get_item, get_item1);
+                            return Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic(comp, sourceItem, targetItem);
                         }
                         case 1:
                         {
-                            var source1 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5>.Choice2Of5)(object)@this;
-                            var target1 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5>.Choice2Of5)(object)matchValue;
-                            var get_item2 = source1.item;
-                            var get_item3 = target1.item;
-                            return Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic(comp, get_item2, get_item3);
+                            var source1 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5>.Choice2Of5)@this;
+                            var target1 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5>.Choice2Of5)matchValue;
+                            var sourceItem = source1.item;
+                            var targetItem = target1.item;
+                            return Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic(comp, sourceItem, targetItem);
                         }
                         case 2:
                         {
-                            var source2 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5>.Choice3Of5)(object)@this;
-                            var target2 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5>.Choice3Of5)(object)matchValue;
-                            var get_item4 = source2.item;
-                            var get_item5 = target2.item;
-                            return Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic(comp, get_item4, get_item5);
+                            var source2 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5>.Choice3Of5)@this;
+                            var target2 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5>.Choice3Of5)matchValue;
+                            var sourceItem = source2.item;
+                            var targetItem = target2.item;
+                            return Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic(comp, sourceItem, targetItem);
                         }
                         case 3:
                         {
-                            var source3 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5>.Choice4Of5)(object)@this;
-                            var target3 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5>.Choice4Of5)(object)matchValue;
-                            var get_item6 = source3.item;
-                            var get_item7 = target3.item;
-                            return Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic(comp, get_item6, get_item7);
+                            var source3 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5>.Choice4Of5)@this;
+                            var target3 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5>.Choice4Of5)matchValue;
+                            var sourceItem = source3.item;
+                            var targetItem = target3.item;
+                            return Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic(comp, sourceItem, targetItem);
                         }
                         case 4:
                         {
-                            var source4 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5>.Choice5Of5)(object)@this;
-                            var target4 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5>.Choice5Of5)(object)matchValue;
-                            var get_item8 = source4.item;
-                            var get_item9 = target4.item;
-                            return Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic(comp, get_item8, get_item9);
+                            var source4 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5>.Choice5Of5)@this;
+                            var target4 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5>.Choice5Of5)matchValue;
+                            var sourceItem = source4.item;
+                            var targetItem = target4.item;
+                            return Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic(comp, sourceItem, targetItem);
                         }
                     }
                 }
@@ -241,59 +241,59 @@ namespace Choices
                 // outcome.
                 default:
                 {
-                    var source = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6>.Choice1Of6)(object)@this;
-                    var target = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6>.Choice1Of6)(object)obj;
+                    var source = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6>.Choice1Of6)@this;
+                    var target = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6>.Choice1Of6)obj;
                     // GenericComparer gives structural ordering of the items.
                     var comp = Microsoft.FSharp.Core.LanguagePrimitives.GenericComparer;
-                    var get_item = source.item;
-                    var get_item1 = target.item;
+                    var sourceItem = source.item;
+                    var targetItem = target.item;
                     // The sign of the result follows F# generic comparison of the two items.
-                    return Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic(comp, get_item, get_item1);
+                    return Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic(comp, sourceItem, targetItem);
                 }
                 case 1:
                 {
-                    var source1 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6>.Choice2Of6)(object)@this;
-                    var target1 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6>.Choice2Of6)(object)obj;
+                    var source1 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6>.Choice2Of6)@this;
+                    var target1 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6>.Choice2Of6)obj;
                     var comp1 = Microsoft.FSharp.Core.LanguagePrimitives.GenericComparer;
-                    var get_item2 = source1.item;
-                    var get_item3 = target1.item;
-                    return Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic(comp1, get_item2, get_item3);
+                    var sourceItem = source1.item;
+                    var targetItem = target1.item;
+                    return Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic(comp1, sourceItem, targetItem);
                 }
                 case 2:
                 {
-                    var source2 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6>.Choice3Of6)(object)@this;
-                    var target2 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6>.Choice3Of6)(object)obj;
+                    var source2 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6>.Choice3Of6)@this;
+                    var target2 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6>.Choice3Of6)obj;
                     var comp2 = Microsoft.FSharp.Core.LanguagePrimitives.GenericComparer;
-                    var get_item4 = source2.item;
-                    var get_item5 = target2.item;
-                    return Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic(comp2, get_item4, get_item5);
+                    var sourceItem = source2.item;
+                    var targetItem = target2.item;
+                    return Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic(comp2, sourceItem, targetItem);
                 }
                 case 3:
                 {
-                    var source3 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6>.Choice4Of6)(object)@this;
-                    var target3 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6>.Choice4Of6)(object)obj;
+                    var source3 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6>.Choice4Of6)@this;
+                    var target3 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6>.Choice4Of6)obj;
                     var comp3 = Microsoft.FSharp.Core.LanguagePrimitives.GenericComparer;
-                    var get_item6 = source3.item;
-                    var get_item7 = target3.item;
-                    return Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic(comp3, get_item6, get_item7);
+                    var sourceItem = source3.item;
+                    var targetItem = target3.item;
+                    return Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic(comp3, sourceItem, targetItem);
                 }
                 case 4:
                 {
-                    var source4 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6>.Choice5Of6)(object)@this;
-                    var target4 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6>.Choice5Of6)(object)obj;
+                    var source4 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6>.Choice5Of6)@this;
+                    var target4 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6>.Choice5Of6)obj;
                     var comp4 = Microsoft.FSharp.Core.LanguagePrimitives.GenericComparer;
-                    var get_item8 = source4.item;
-                    var get_item9 = target4.item;
-                    return Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic(comp4, get_item8, get_item9);
+                    var sourceItem = source4.item;
+                    var targetItem = target4.item;
+                    return Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic(comp4, sourceItem, targetItem);
                 }
                 case 5:
                 {
-                    var source5 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6>.Choice6Of6)(object)@this;
-                    var target5 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6>.Choice6Of6)(object)obj;
+                    var source5 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6>.Choice6Of6)@this;
+                    var target5 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6>.Choice6Of6)obj;
                     var comp5 = Microsoft.FSharp.Core.LanguagePrimitives.GenericComparer;
-                    var get_item10 = source5.item;
-                    var get_item11 = target5.item;
-                    return Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic(comp5, get_item10, get_item11);
+                    var sourceItem = source5.item;
+                    var targetItem = target5.item;
+                    return Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic(comp5, sourceItem, targetItem);
                 }
             }
         }
@@ -315,53 +315,53 @@ namespace Choices
                     // Unknown tags go to the first-case arm, as in the other helpers.
                     default:
                     {
-                        var source = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6>.Choice1Of6)(object)@this;
-                        var target = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6>.Choice1Of6)(object)objCast;
-                        var get_item = source.item;
-                        var get_item1 = target.item;
+                        var source = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6>.Choice1Of6)@this;
+                        var target = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6>.Choice1Of6)objCast;
+                        var sourceItem = source.item;
+                        var targetItem = target.item;
                         // The supplied comparer is used for the items, so a custom IComparer
                         // applies to nested values too.
-                        return Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic(comp, get_item, get_item1);
+                        return Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic(comp, sourceItem, targetItem);
                     }
                     case 1:
                     {
-                        var source1 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6>.Choice2Of6)(object)@this;
-                        var target1 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6>.Choice2Of6)(object)objCast;
-                        var get_item2 = source1.item;
-                        var get_item3 = target1.item;
-                        return Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic(comp, get_item2, get_item3);
+                        var source1 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6>.Choice2Of6)@this;
+                        var target1 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6>.Choice2Of6)objCast;
+                        var sourceItem = source1.item;
+                        var targetItem = target1.item;
+                        return Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic(comp, sourceItem, targetItem);
                     }
                     case 2:
                     {
-                        var source2 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6>.Choice3Of6)(object)@this;
-                        var target2 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6>.Choice3Of6)(object)objCast;
-                        var get_item4 = source2.item;
-                        var get_item5 = target2.item;
-                        return Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic(comp, get_item4, get_item5);
+                        var source2 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6>.Choice3Of6)@this;
+                        var target2 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6>.Choice3Of6)objCast;
+                        var sourceItem = source2.item;
+                        var targetItem = target2.item;
+                        return Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic(comp, sourceItem, targetItem);
                     }
                     case 3:
                     {
-                        var source3 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6>.Choice4Of6)(object)@this;
-                        var target3 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6>.Choice4Of6)(object)objCast;
-                        var get_item6 = source3.item;
-                        var get_item7 = target3.item;
-                        return Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic(comp, get_item6, get_item7);
+                        var source3 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6>.Choice4Of6)@this;
+                        var target3 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6>.Choice4Of6)objCast;
+                        var sourceItem = source3.item;
+                        var targetItem = target3.item;
+                        return Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic(comp, sourceItem, targetItem);
                     }
                     case 4:
                     {
-                        var source4 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6>.Choice5Of6)(object)@this;
-                        var target4 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6>.Choice5Of6)(object)objCast;
-                        var get_item8 = source4.item;
-                        var get_item9 = target4.item;
-                        return Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic(comp, get_item8, get_item9);
+                        var source4 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6>.Choice5Of6)@this;
+                        var target4 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6>.Choice5Of6)objCast;
+                        var sourceItem = source4.item;
+                        var targetItem = target4.item;
+                        return Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic(comp, sourceItem, targetItem);
                     }
                     case 5:
                     {
-                        var source5 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6>.Choice6Of6)(object)@this;
-                        var target5 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6>.Choice6Of6)(object)objCast;
-                        var get_item10 = source5.item;
-                        var get_item11 = target5.item;
-                        return Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic(comp, get_item10, get_item11);
+                        var source5 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6>.Choice6Of6)@this;
+                        var target5 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6>.Choice6Of6)objCast;
+                        var sourceItem = source5.item;
+                        var targetItem = target5.item;
+                        return Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic(comp, sourceItem, targetItem);
                     }
                 }
             }
@@ -384,64 +384,64 @@ namespace Choices
                 // The tag is mixed in as (i << 6) + (i >> 2). For tag 1 that is 64 + 0 = 64.
                 case 1:
                 {
-                    var source = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6>.Choice2Of6)(object)@this;
+                    var source = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6>.Choice2Of6)@this;
                     i = 1;
                     var hash = -1640531527;
-                    var get_item = source.item;
+                    var sourceItem = source.item;
                     // The sum uses int arithmetic. In C#'s default unchecked context it wraps on
                     // overflow instead of throwing. The result is the constant + item hash + 64.
-                    i = hash + (Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic(comp, get_item) + ((i << 6) + (i >> 2)));
+                    i = hash + (Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic(comp, sourceItem) + ((i << 6) + (i >> 2)));
                     return i;
                 }
                 case 2:
                 {
-                    var source1 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6>.Choice3Of6)(object)@this;
+                    var source1 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6>.Choice3Of6)@this;
                     // Tag 2 mixes to 128 + 0 = 128.
                     i = 2;
                     var hash1 = -1640531527;
-                    var get_item1 = source1.item;
-                    i = hash1 + (Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic(comp, get_item1) + ((i << 6) + (i >> 2)));
+                    var sourceItem = source1.item;
+                    i = hash1 + (Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic(comp, sourceItem) + ((i << 6) + (i >> 2)));
                     return i;
                 }
                 case 3:
                 {
-                    var source2 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6>.Choice4Of6)(object)@this;
+                    var source2 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6>.Choice4Of6)@this;
                     // Tag 3 mixes to 192 + 0 = 192.
                     i = 3;
                     var hash2 = -1640531527;
-                    var get_item2 = source2.item;
-                    i = hash2 + (Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic(comp, get_item2) + ((i << 6) + (i >> 2)));
+                    var sourceItem = source2.item;
+                    i = hash2 + (Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic(comp, sourceItem) + ((i << 6) + (i >> 2)));
                     return i;
                 }
                 case 4:
                 {
-                    var source3 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6>.Choice5Of6)(object)@this;
+                    var source3 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6>.Choice5Of6)@this;
                     // Tag 4 mixes to 256 + 1 = 257. From this tag on, the right shift adds a bit.
                     i = 4;
                     var hash3 = -1640531527;
-                    var get_item3 = source3.item;
-                    i = hash3 + (Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic(comp, get_item3) + ((i << 6) + (i >> 2)));
+                    var sourceItem = source3.item;
+                    i = hash3 + (Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic(comp, sourceItem) + ((i << 6) + (i >> 2)));
                     return i;
                 }
                 case 5:
                 {
-                    var source4 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6>.Choice6Of6)(object)@this;
+                    var source4 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6>.Choice6Of6)@this;
                     // Tag 5 mixes to 320 + 1 = 321.
                     i = 5;
                     var hash4 = -1640531527;
-                    var get_item4 = source4.item;
-                    i = hash4 + (Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic(comp, get_item4) + ((i << 6) + (i >> 2)));
+                    var sourceItem = source4.item;
+                    i = hash4 + (Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic(comp, sourceItem) + ((i << 6) + (i >> 2)));
                     return i;
                 }
                 default:
                 {
-                    var source5 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6>.Choice1Of6)(object)@this;
+                    var source5 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6>.Choice1Of6)@this;
                     i = 0;
                     var hash5 = -1640531527;
-                    var get_item5 = source5.item;
+                    var sourceItem = source5.item;
                     // Two first-case values with equal item hashes always get equal results.
                     // Per-case hashes must stay stable for use with equality.
-                    i = hash5 + (Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic(comp, get_item5) + ((i << 6) + (i >> 2)));
+                    i = hash5 + (Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic(comp, sourceItem) + ((i << 6) + (i >> 2)));
                     return i;
                 }
             }
@@ -463,53 +463,53 @@ namespace Choices
                     // Unknown tags take the first-case arm.
                     default:
                     {
-                        var source = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6>.Choice1Of6)(object)@this;
-                        var target = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6>.Choice1Of6)(object)that;
-                        var get_item = source.item;
-                        var get_item1 = target.item;
+                        var source = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6>.Choice1Of6)@this;
+                        var target = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6>.Choice1Of6)that;
+                        var sourceItem = source.item;
+                        var targetItem = target.item;
                         // This equality must agree with HashChoice6 under the same comparer.
                         // Values it calls equal must hash equally.
-                        return Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic(comp, get_item, get_item1);
+                        return Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic(comp, sourceItem, targetItem);
                     }
                     case 1:
                     {
-                        var source1 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6>.Choice2Of6)(object)@this;
-                        var target1 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6>.Choice2Of6)(object)that;
-                        var get_item2 = source1.item;
-                        var get_item3 = target1.item;
-                        return Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic(comp, get_item2, get_item3);
+                        var source1 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6>.Choice2Of6)@this;
+                        var target1 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6>.Choice2Of6)that;
+                        var sourceItem = source1.item;
+                        var targetItem = target1.item;
+                        return Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic(comp, sourceItem, targetItem);
                     }
                     case 2:
                     {
-                        var source2 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6>.Choice3Of6)(object)@this;
-                        var target2 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6>.Choice3Of6)(object)that;
-                        var get_item4 = source2.item;
-                        var get_item5 = target2.item;
-                        return Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic(comp, get_item4, get_item5);
+                        var source2 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6>.Choice3Of6)@this;
+                        var target2 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6>.Choice3Of6)that;
+                        var sourceItem = source2.item;
+                        var targetItem = target2.item;
+                        return Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic(comp, sourceItem, targetItem);
                     }
                     case 3:
                     {
-                        var source3 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6>.Choice4Of6)(object)@this;
-                        var target3 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6>.Choice4Of6)(object)that;
-                        var get_item6 = source3.item;
-                        var get_item7 = target3.item;
-                        return Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic(comp, get_item6, get_item7);
+                        var source3 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6>.Choice4Of6)@this;
+                        var target3 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6>.Choice4Of6)that;
+                        var sourceItem = source3.item;
+                        var targetItem = target3.item;
+                        return Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic(comp, sourceItem, targetItem);
                     }
                     case 4:
                     {
-                        var source4 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6>.Choice5Of6)(object)@this;
-                        var target4 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6>.Choice5Of6)(object)that;
-                        var get_item8 = source4.item;
-                        var get_item9 = target4.item;
-                        return Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic(comp, get_item8, get_item9);
+                        var source4 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6>.Choice5Of6)@this;
+                        var target4 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6>.Choice5Of6)that;
+                        var sourceItem = source4.item;
+                        var targetItem = target4.item;
+                        return Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic(comp, sourceItem, targetItem);
                     }
                     case 5:
                     {
-                        var source5 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6>.Choice6Of6)(object)@this;
-                        var target5 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6>.Choice6Of6)(object)that;
-                        var get_item10 = source5.item;
-                        var get_item11 = target5.item;
-                        return Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic(comp, get_item10, get_item11);
+                        var source5 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6>.Choice6Of6)@this;
+                        var target5 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6>.Choice6Of6)that;
+                        var sourceItem = source5.item;
+                        var targetItem = target5.item;
+                        return Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic(comp, sourceItem, targetItem);
                     }
                 }
             }
@@ -534,53 +534,53 @@ namespace Choices
                     // Unknown tags take the first-case arm.
                     default:
                     {
-                        var source = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6>.Choice1Of6)(object)@this;
-                        var target = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6>.Choice1Of6)(object)obj;
-                        var get_item = source.item;
-                        var get_item1 = target.item;
+                        var source = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6>.Choice1Of6)@this;
+                        var target = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6>.Choice1Of6)obj;
+                        var sourceItem = source.item;
+                        var targetItem = target.item;
                         // ER equality makes a value containing NaN equal to itself, which keeps it
                         // usable as a dictionary key.
-                        return Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic(get_item, get_item1);
+                        return Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic(sourceItem, targetItem);
                     }
                     case 1:
                     {
-                        var source1 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6>.Choice2Of6)(object)@this;
-                        var target1 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6>.Choice2Of6)(object)obj;
-                        var get_item2 = source1.item;
-                        var get_item3 = target1.item;
-                        return Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic(get_item2, get_item3);
+                        var source1 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6>.Choice2Of6)@this;
+                        var target1 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6>.Choice2Of6)obj;
+                        var sourceItem = source1.item;
+                        var targetItem = target1.item;
+                        return Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic(sourceItem, targetItem);
                     }
                     case 2:
                     {
-                        var source2 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6>.Choice3Of6)(object)@this;
-                        var target2 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6>.Choice3Of6)(object)obj;
-                        var get_item4 = source2.item;
-                        var get_item5 = target2.item;
-                        return Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic(get_item4, get_item5);
+                        var source2 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6>.Choice3Of6)@this;
+                        var target2 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6>.Choice3Of6)obj;
+                        var sourceItem = source2.item;
+                        var targetItem = target2.item;
+                        return Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic(sourceItem, targetItem);
                     }
                     case 3:
                     {
-                        var source3 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6>.Choice4Of6)(object)@this;
-                        var target3 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6>.Choice4Of6)(object)obj;
-                        var get_item6 = source3.item;
-                        var get_item7 = target3.item;
-                        return Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic(get_item6, get_item7);
+                        var source3 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6>.Choice4Of6)@this;
+                        var target3 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6>.Choice4Of6)obj;
+                        var sourceItem = source3.item;
+                        var targetItem = target3.item;
+                        return Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic(sourceItem, targetItem);
                     }
                     case 4:
                     {
-                        var source4 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6>.Choice5Of6)(object)@this;
-                        var target4 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6>.Choice5Of6)(object)obj;
-                        var get_item8 = source4.item;
-                        var get_item9 = target4.item;
-                        return Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic(get_item8, get_item9);
+                        var source4 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6>.Choice5Of6)@this;
+                        var target4 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6>.Choice5Of6)obj;
+                        var sourceItem = source4.item;
+                        var targetItem = target4.item;
+                        return Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic(sourceItem, targetItem);
                     }
                     case 5:
                     {
-                        var source5 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6>.Choice6Of6)(object)@this;
-                        var target5 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6>.Choice6Of6)(object)obj;
-                        var get_item10 = source5.item;
-                        var get_item11 = target5.item;
-                        return Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic(get_item10, get_item11);
+                        var source5 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6>.Choice6Of6)@this;
+                        var target5 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6>.Choice6Of6)obj;
+                        var sourceItem = source5.item;
+                        var targetItem = target5.item;
+                        return Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic(sourceItem, targetItem);
                     }
                 }
             }
@@ -602,67 +602,67 @@ namespace Choices
                 // An out-of-range tag falls into the first-case arm.
                 default:
                 {
-                    var source = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6, T7>.Choice1Of7)(object)@this;
-                    var target = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6, T7>.Choice1Of7)(object)obj;
+                    var source = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6, T7>.Choice1Of7)@this;
+                    var target = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6, T7>.Choice1Of7)obj;
                     // GenericComparer gives structural ordering of the items.
                     var comp = Microsoft.FSharp.Core.LanguagePrimitives.GenericComparer;
-                    var get_item = source.item;
-                    var get_item1 = target.item;
-                    return Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic(comp, get_item, get_item1);
+                    var sourceItem = source.item;
+                    var targetItem = target.item;
+                    return Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic(comp, sourceItem, targetItem);
                 }
                 case 1:
                 {
-                    var source1 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6, T7>.Choice2Of7)(object)@this;
-                    var target1 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6, T7>.Choice2Of7)(object)obj;
+                    var source1 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6, T7>.Choice2Of7)@this;
+                    var target1 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6, T7>.Choice2Of7)obj;
                     var comp1 = Microsoft.FSharp.Core.LanguagePrimitives.GenericComparer;
-                    var get_item2 = source1.item;
-                    var get_item3 = target1.item;
-                    return Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic(comp1, get_item2, get_item3);
+                    var sourceItem = source1.item;
+                    var targetItem = target1.item;
+                    return Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic(comp1, sourceItem, targetItem);
                 }
                 case 2:
                 {
-                    var source2 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6, T7>.Choice3Of7)(object)@this;
-                    var target2 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6, T7>.Choice3Of7)(object)obj;
+                    var source2 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6, T7>.Choice3Of7)@this;
+                    var target2 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6, T7>.Choice3Of7)obj;
                     var comp2 = Microsoft.FSharp.Core.LanguagePrimitives.GenericComparer;
-                    var get_item4 = source2.item;
-                    var get_item5 = target2.item;
-                    return Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic(comp2, get_item4, get_item5);
+                    var sourceItem = source2.item;
+                    var targetItem = target2.item;
+                    return Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic(comp2, sourceItem, targetItem);
                 }
                 case 3:
                 {
-                    var source3 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6, T7>.Choice4Of7)(object)@this;
-                    var target3 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6, T7>.Choice4Of7)(object)obj;
+                    var source3 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6, T7>.Choice4Of7)@this;
+                    var target3 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6, T7>.Choice4Of7)obj;
                     var comp3 = Microsoft.FSharp.Core.LanguagePrimitives.GenericComparer;
-                    var get_item6 = source3.item;
-                    var get_item7 = target3.item;
-                    return Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic(comp3, get_item6, get_item7);
+                    var sourceItem = source3.item;
+                    var targetItem = target3.item;
+                    return Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic(comp3, sourceItem, targetItem);
                 }
                 case 4:
                 {
-                    var source4 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6, T7>.Choice5Of7)(object)@this;
-                    var target4 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6, T7>.Choice5Of7)(object)obj;
+                    var source4 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6, T7>.Choice5Of7)@this;
+                    var target4 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6, T7>.Choice5Of7)obj;
                     var comp4 = Microsoft.FSharp.Core.LanguagePrimitives.GenericComparer;
-                    var get_item8 = source4.item;
-                    var get_item9 = target4.item;
-                    return Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic(comp4, get_item8, get_item9);
+                    var sourceItem = source4.item;
+                    var targetItem = target4.item;
+                    return Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic(comp4, sourceItem, targetItem);
                 }
                 case 5:
                 {
-                    var source5 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6, T7>.Choice6Of7)(object)@this;
-                    var target5 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6, T7>.Choice6Of7)(object)obj;
+                    var source5 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6, T7>.Choice6Of7)@this;
+                    var target5 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6, T7>.Choice6Of7)obj;
                     var comp5 = Microsoft.FSharp.Core.LanguagePrimitives.GenericComparer;
-                    var get_item10 = source5.item;
-                    var get_item11 = target5.item;
-                    return Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic(comp5, get_item10, get_item11);
+                    var sourceItem = source5.item;
+                    var targetItem = target5.item;
+                    return Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic(comp5, sourceItem, targetItem);
                 }
                 case 6:
                 {
-                    var source6 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6, T7>.Choice7Of7)(object)@this;
-                    var target6 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6, T7>.Choice7Of7)(object)obj;
+                    var source6 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6, T7>.Choice7Of7)@this;
+                    var target6 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6, T7>.Choice7Of7)obj;
                     var comp6 = Microsoft.FSharp.Core.LanguagePrimitives.GenericComparer;
-                    var get_item12 = source6.item;
-                    var get_item13 = target6.item;
-                    return Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic(comp6, get_item12, get_item13);
+                    var sourceItem = source6.item;
+                    var targetItem = target6.item;
+                    return Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic(comp6, sourceItem, targetItem);
                 }
             }
         }
@@ -681,61 +681,61 @@ namespace Choices
                 // Unknown tags take the first-case arm.
                 default:
                 {
-                    var source = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6, T7>.Choice1Of7)(object)@this;
-                    var target = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6, T7>.Choice1Of7)(object)objCast;
-                    var get_item = source.item;
-                    var get_item1 = target.item;
+                    var source = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6, T7>.Choice1Of7)@this;
+                    var target = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6, T7>.Choice1Of7)objCast;
+                    var sourceItem = source.item;
+                    var targetItem = target.item;
                     // The supplied comparer reaches nested values, so the ordering follows the
                     // caller's IComparer.
-                    return Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic(comp, get_item, get_item1);
+                    return Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic(comp, sourceItem, targetItem);
                 }
                 case 1:
                 {
-                    var source1 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6, T7>.Choice2Of7)(object)@this;
-                    var target1 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6, T7>.Choice2Of7)(object)objCast;
-                    var get_item2 = source1.item;
-                    var get_item3 = target1.item;
-                    return Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic(comp, get_item2, get_item3);
+                    var source1 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6, T7>.Choice2Of7)@this;
+                    var target1 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6, T7>.Choice2Of7)objCast;
+                    var sourceItem = source1.item;
+                    var targetItem = target1.item;
+                    return Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic(comp, sourceItem, targetItem);
                 }
                 case 2:
                 {
-                    var source2 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6, T7>.Choice3Of7)(object)@this;
-                    var target2 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6, T7>.Choice3Of7)(object)objCast;
-                    var get_item4 = source2.item;
-                    var get_item5 = target2.item;
-                    return Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic(comp, get_item4, get_item5);
+                    var source2 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6, T7>.Choice3Of7)@this;
+                    var target2 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6, T7>.Choice3Of7)objCast;
+                    var sourceItem = source2.item;
+                    var targetItem = target2.item;
+                    return Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic(comp, sourceItem, targetItem);
                 }
                 case 3:
                 {
-                    var source3 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6, T7>.Choice4Of7)(object)@this;
-                    var target3 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6, T7>.Choice4Of7)(object)objCast;
-                    var get_item6 = source3.item;
-                    var get_item7 = target3.item;
-                    return Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic(comp, get_item6, get_item7);
+                    var source3 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6, T7>.Choice4Of7)@this;
+                    var target3 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6, T7>.Choice4Of7)objCast;
+                    var sourceItem = source3.item;
+                    var targetItem = target3.item;
+                    return Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic(comp, sourceItem, targetItem);
                 }
                 case 4:
                 {
-                    var source4 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6, T7>.Choice5Of7)(object)@this;
-                    var target4 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6, T7>.Choice5Of7)(object)objCast;
-                    var get_item8 = source4.item;
-                    var get_item9 = target4.item;
-                    return Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic(comp, get_item8, get_item9);
+                    var source4 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6, T7>.Choice5Of7)@this;
+                    var target4 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6, T7>.Choice5Of7)objCast;
+                    var sourceItem = source4.item;
+                    var targetItem = target4.item;
+                    return Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic(comp, sourceItem, targetItem);
                 }
                 case 5:
                 {
-                    var source5 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6, T7>.Choice6Of7)(object)@this;
-                    var target5 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6, T7>.Choice6Of7)(object)objCast;
-                    var get_item10 = source5.item;
-                    var get_item11 = target5.item;
-                    return Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic(comp, get_item10, get_item11);
+                    var source5 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6, T7>.Choice6Of7)@this;
+                    var target5 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6, T7>.Choice6Of7)objCast;
+                    var sourceItem = source5.item;
+                    var targetItem = target5.item;
+                    return Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic(comp, sourceItem, targetItem);
                 }
                 case 6:
                 {
-                    var source6 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6, T7>.Choice7Of7)(object)@this;
-                    var target6 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6, T7>.Choice7Of7)(object)objCast;
-                    var get_item12 = source6.item;
-                    var get_item13 = target6.item;
-                    return Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic(comp, get_item12, get_item13);
+                    var source6 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6, T7>.Choice7Of7)@this;
+                    var target6 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6, T7>.Choice7Of7)objCast;
+                    var sourceItem = source6.item;
+                    var targetItem = target6.item;
+                    return Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic(comp, sourceItem, targetItem);
                 }
             }
         }
@@ -754,67 +754,67 @@ namespace Choices
                 // adds a distinct offset.
                 case 1:
                 {
-                    var source = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6, T7>.Choice2Of7)(object)@this;
+                    var source = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6, T7>.Choice2Of7)@this;
                     i = 1;
                     var hash = -1640531527;
-                    var get_item = source.item;
+                    var sourceItem = source.item;
                     // The int sum wraps in the default unchecked context rather than throwing.
-                    i = hash + (Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic(comp, get_item) + ((i << 6) + (i >> 2)));
+                    i = hash + (Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic(comp, sourceItem) + ((i << 6) + (i >> 2)));
                     return i;
                 }
                 case 2:
                 {
-                    var source1 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6, T7>.Choice3Of7)(object)@this;
+                    var source1 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6, T7>.Choice3Of7)@this;
                     i = 2;
                     var hash1 = -1640531527;
-                    var get_item1 = source1.item;
-                    i = hash1 + (Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic(comp, get_item1) + ((i << 6) + (i >> 2)));
+                    var sourceItem = source1.item;
+                    i = hash1 + (Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic(comp, sourceItem) + ((i << 6) + (i >> 2)));
                     return i;
                 }
                 case 3:
                 {
-                    var source2 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6, T7>.Choice4Of7)(object)@this;
+                    var source2 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6, T7>.Choice4Of7)@this;
                     i = 3;
                     var hash2 = -1640531527;
-                    var get_item2 = source2.item;
-                    i = hash2 + (Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic(comp, get_item2) + ((i << 6) + (i >> 2)));
+                    var sourceItem = source2.item;
+                    i = hash2 + (Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic(comp, sourceItem) + ((i << 6) + (i >> 2)));
                     return i;
                 }
                 case 4:
                 {
-                    var source3 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6, T7>.Choice5Of7)(object)@this;
+                    var source3 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6, T7>.Choice5Of7)@this;
                     i = 4;
                     var hash3 = -1640531527;
-                    var get_item3 = source3.item;
-                    i = hash3 + (Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic(comp, get_item3) + ((i << 6) + (i >> 2)));
+                    var sourceItem = source3.item;
+                    i = hash3 + (Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic(comp, sourceItem) + ((i << 6) + (i >> 2)));
                     return i;
                 }
                 case 5:
                 {
-                    var source4 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6, T7>.Choice6Of7)(object)@this;
+                    var source4 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6, T7>.Choice6Of7)@this;
                     i = 5;
                     var hash4 = -1640531527;
-                    var get_item4 = source4.item;
-                    i = hash4 + (Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic(comp, get_item4) + ((i << 6) + (i >> 2)));
+                    var sourceItem = source4.item;
+                    i = hash4 + (Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic(comp, sourceItem) + ((i << 6) + (i >> 2)));
                     return i;
                 }
                 case 6:
                 {
-                    var source5 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6, T7>.Choice7Of7)(object)@this;
+                    var source5 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6, T7>.Choice7Of7)@this;
                     // Tag 6 mixes to 384 + 1 = 385.
                     i = 6;
                     var hash5 = -1640531527;
-                    var get_item5 = source5.item;
-                    i = hash5 + (Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic(comp, get_item5) + ((i << 6) + (i >> 2)));
+                    var sourceItem = source5.item;
+                    i = hash5 + (Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic(comp, sourceItem) + ((i << 6) + (i >> 2)));
                     return i;
                 }
                 default:
                 {
-                    var source6 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6, T7>.Choice1Of7)(object)@this;
+                    var source6 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6, T7>.Choice1Of7)@this;
                     i = 0;
                     var hash6 = -1640531527;
-                    var get_item6 = source6.item;
-                    i = hash6 + (Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic(comp, get_item6) + ((i << 6) + (i >> 2)));
+                    var sourceItem = source6.item;
+                    i = hash6 + (Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic(comp, sourceItem) + ((i << 6) + (i >> 2)));
                     return i;
                 }
             }
@@ -834,61 +834,61 @@ namespace Choices
                 // Unknown tags take the first-case arm.
                 default:
                 {
-                    var source = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6, T7>.Choice1Of7)(object)@this;
-                    var target = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6, T7>.Choice1Of7)(object)that;
-                    var get_item = source.item;
-                    var get_item1 = target.item;
+                    var source = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6, T7>.Choice1Of7)@this;
+                    var target = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6, T7>.Choice1Of7)that;
+                    var sourceItem = source.item;
+                    var targetItem = target.item;
                     // The supplied comparer decides item equality. It must agree with HashChoice7
                     // under the same comparer.
-                    return Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic(comp, get_item, get_item1);
+                    return Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic(comp, sourceItem, targetItem);
                 }
                 case 1:
                 {
-                    var source1 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6, T7>.Choice2Of7)(object)@this;
-                    var target1 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6, T7>.Choice2Of7)(object)that;
-                    var get_item2 = source1.item;
-                    var get_item3 = target1.item;
-                    return Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic(comp, get_item2, get_item3);
+                    var source1 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6, T7>.Choice2Of7)@this;
+                    var target1 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6, T7>.Choice2Of7)that;
+                    var sourceItem = source1.item;
+                    var targetItem = target1.item;
+                    return Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic(comp, sourceItem, targetItem);
                 }
                 case 2:
                 {
-                    var source2 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6, T7>.Choice3Of7)(object)@this;
-                    var target2 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6, T7>.Choice3Of7)(object)that;
-                    var get_item4 = source2.item;
-                    var get_item5 = target2.item;
-                    return Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic(comp, get_item4, get_item5);
+                    var source2 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6, T7>.Choice3Of7)@this;
+                    var target2 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6, T7>.Choice3Of7)that;
+                    var sourceItem = source2.item;
+                    var targetItem = target2.item;
+                    return Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic(comp, sourceItem, targetItem);
                 }
                 case 3:
                 {
-                    var source3 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6, T7>.Choice4Of7)(object)@this;
-                    var target3 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6, T7>.Choice4Of7)(object)that;
-                    var get_item6 = source3.item;
-                    var get_item7 = target3.item;
-                    return Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic(comp, get_item6, get_item7);
+                    var source3 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6, T7>.Choice4Of7)@this;
+                    var target3 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6, T7>.Choice4Of7)that;
+                    var sourceItem = source3.item;
+                    var targetItem = target3.item;
+                    return Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic(comp, sourceItem, targetItem);
                 }
                 case 4:
                 {
-                    var source4 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6, T7>.Choice5Of7)(object)@this;
-                    var target4 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6, T7>.Choice5Of7)(object)that;
-                    var get_item8 = source4.item;
-                    var get_item9 = target4.item;
-                    return Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic(comp, get_item8, get_item9);
+                    var source4 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6, T7>.Choice5Of7)@this;
+                    var target4 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6, T7>.Choice5Of7)that;
+                    var sourceItem = source4.item;
+                    var targetItem = target4.item;
+                    return Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic(comp, sourceItem, targetItem);
                 }
                 case 5:
                 {
-                    var source5 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6, T7>.Choice6Of7)(object)@this;
-                    var target5 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6, T7>.Choice6Of7)(object)that;
-                    var get_item10 = source5.item;
-                    var get_item11 = target5.item;
-                    return Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic(comp, get_item10, get_item11);
+                    var source5 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6, T7>.Choice6Of7)@this;
+                    var target5 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6, T7>.Choice6Of7)that;
+                    var sourceItem = source5.item;
+                    var targetItem = target5.item;
+                    return Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic(comp, sourceItem, targetItem);
                 }
                 case 6:
                 {
-                    var source6 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6, T7>.Choice7Of7)(object)@this;
-                    var target6 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6, T7>.Choice7Of7)(object)that;
-                    var get_item12 = source6.item;
-                    var get_item13 = target6.item;
-                    return Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic(comp, get_item12, get_item13);
+                    var source6 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6, T7>.Choice7Of7)@this;
+                    var target6 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6, T7>.Choice7Of7)that;
+                    var sourceItem = source6.item;
+                    var targetItem = target6.item;
+                    return Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic(comp, sourceItem, targetItem);
                 }
             }
         }
@@ -908,59 +908,59 @@ namespace Choices
                 // Unknown tags take the first-case arm.
                 default:
                 {
-                    var source = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6, T7>.Choice1Of7)(object)@this;
-                    var target = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6, T7>.Choice1Of7)(object)obj;
-                    var get_item = source.item;
-                    var get_item1 = target.item;
-                    return Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic(get_item, get_item1);
+                    var source = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6, T7>.Choice1Of7)@this;
+                    var target = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6, T7>.Choice1Of7)obj;
+                    var sourceItem = source.item;
+                    var targetItem = target.item;
+                    return Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic(sourceItem, targetItem);
                 }
                 case 1:
                 {
-                    var source1 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6, T7>.Choice2Of7)(object)@this;
-                    var target1 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6, T7>.Choice2Of7)(object)obj;
-                    var get_item2 = source1.item;
-                    var get_item3 = target1.item;
-                    return Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic(get_item2, get_item3);
+                    var source1 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6, T7>.Choice2Of7)@this;
+                    var target1 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6, T7>.Choice2Of7)obj;
+                    var sourceItem = source1.item;
+                    var targetItem = target1.item;
+                    return Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic(sourceItem, targetItem);
                 }
                 case 2:
                 {
-                    var source2 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6, T7>.Choice3Of7)(object)@this;
-                    var target2 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6, T7>.Choice3Of7)(object)obj;
-                    var get_item4 = source2.item;
-                    var get_item5 = target2.item;
-                    return Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic(get_item4, get_item5);
+                    var source2 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6, T7>.Choice3Of7)@this;
+                    var target2 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6, T7>.Choice3Of7)obj;
+                    var sourceItem = source2.item;
+                    var targetItem = target2.item;
+                    return Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic(sourceItem, targetItem);
                 }
                 case 3:
                 {
-                    var source3 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6, T7>.Choice4Of7)(object)@this;
-                    var target3 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6, T7>.Choice4Of7)(object)obj;
-                    var get_item6 = source3.item;
-                    var get_item7 = target3.item;
-                    return Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic(get_item6, get_item7);
+                    var source3 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6, T7>.Choice4Of7)@this;
+                    var target3 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6, T7>.Choice4Of7)obj;
+                    var sourceItem = source3.item;
+                    var targetItem = target3.item;
+                    return Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic(sourceItem, targetItem);
                 }
                 case 4:
                 {
-                    var source4 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6, T7>.Choice5Of7)(object)@this;
-                    var target4 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6, T7>.Choice5Of7)(object)obj;
-                    var get_item8 = source4.item;
-                    var get_item9 = target4.item;
-                    return Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic(get_item8, get_item9);
+                    var source4 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6, T7>.Choice5Of7)@this;
+                    var target4 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6, T7>.Choice5Of7)obj;
+                    var sourceItem = source4.item;
+                    var targetItem = target4.item;
+                    return Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic(sourceItem, targetItem);
                 }
                 case 5:
                 {
-                    var source5 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6, T7>.Choice6Of7)(object)@this;
-                    var target5 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6, T7>.Choice6Of7)(object)obj;
-                    var get_item10 = source5.item;
-                    var get_item11 = target5.item;
-                    return Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic(get_item10, get_item11);
+                    var source5 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6, T7>.Choice6Of7)@this;
+                    var target5 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6, T7>.Choice6Of7)obj;
+                    var sourceItem = source5.item;
+                    var targetItem = target5.item;
+                    return Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic(sourceItem, targetItem);
                 }
                 case 6:
                 {
-                    var source6 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6, T7>.Choice7Of7)(object)@this;
-                    var target6 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6, T7>.Choice7Of7)(object)obj;
-                    var get_item12 = source6.item;
-                    var get_item13 = target6.item;
-                    return Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic(get_item12, get_item13);
+                    var source6 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6, T7>.Choice7Of7)@this;
+                    var target6 = (TalnoFen.WebSharper.ChoiceProxy<T1, T2, T3, T4, T5, T6, T7>.Choice7Of7)obj;
+                    var sourceItem = source6.item;
+                    var targetItem = target6.item;
+                    return Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic(sourceItem, targetItem);
                 }
             }
         }
